@@ -101,6 +101,13 @@ namespace RhythmRascal
 
         public void EnsurePadFileHasFullPath(ProjectDataSet.PadRow padRow, string projectFilename)
         {
+            // A sample named relative to the project file, as in an unpacked project zip, is
+            // found beside the project.
+            string besideProject = Path.Combine(Path.GetDirectoryName(projectFilename), padRow.Filename);
+            if (!File.Exists(padRow.Filename) && File.Exists(besideProject))
+            {
+                padRow.Filename = Path.GetFullPath(besideProject);
+            }
         }
 
         public string GetTemplateFile(string keyname)

@@ -135,7 +135,7 @@ namespace RhythmRascal
             // This is keyed on the file name, not the pad name, because the name is only set on
             // the next line.
             newPad.MidiNote = GetDefaultMidiNote(filename);
-            newPad.Name = Util.GetBaseFileName(newPad.Filename);
+            newPad.Name = Data.Util.GetBaseFileName(newPad.Filename);
             _ds.Pad.AddPadRow(newPad);
             AddNewPadToAllPatterns(newPad);
             return newPad;
@@ -184,11 +184,11 @@ namespace RhythmRascal
         {
             // A deleted pattern is an error. A missing or deleted current part means the new part
             // is appended instead of inserted.
-            if (Util.RowDeleted(pattern))
+            if (Data.Util.RowDeleted(pattern))
             {
                 throw new Exception("Pattern has been deleted");
             }
-            else if (currentPart == null || Util.RowDeleted(currentPart))
+            else if (currentPart == null || Data.Util.RowDeleted(currentPart))
             {
                 return CreateNewSongPart(pattern, song);
             }
@@ -243,7 +243,7 @@ namespace RhythmRascal
             // relative order ahead of it. Deleted source parts are skipped.
             foreach (ProjectDataSet.SongPartRow part in partsToCopy)
             {
-                if (!Util.RowDeleted(part))
+                if (!Data.Util.RowDeleted(part))
                 {
                     ProjectDataSet.SongPartRow newPart = InsertNewSongPart(currentPart, part.PatternRow, song);
                     newPart.Repeats = part.Repeats;
@@ -403,6 +403,7 @@ namespace RhythmRascal
             newTrack.PatternRow = pattern;
             newTrack.PadRow = pad;
             newTrack[myStep] = true;
+            _ds.Track.AddTrackRow(newTrack);
             return;
         }
 
@@ -542,7 +543,7 @@ namespace RhythmRascal
 
         public void ImportKitFromSongFile(string songFileName)
         {
-            ImportKitFromSongFile(songFileName, ImportKitOptions.Overwrite);
+            ImportKitFromSongFile(songFileName, ImportKitOptions.OverwriteExistingPads);
         }
 
         public void ImportKitFromSongFile(string songFileName, ImportKitOptions option)
@@ -598,7 +599,7 @@ namespace RhythmRascal
                     CopyPad(externalPad, true);
                 }
             }
-            else if (option == ImportKitOptions.Overwrite)
+            else if (option == ImportKitOptions.OverwriteExistingPads)
             {
                 // Find pad by name
                 ProjectDataSet.PadRow existingPad = FindPadRowByName(externalPad.Name);

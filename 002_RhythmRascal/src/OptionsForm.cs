@@ -79,9 +79,9 @@ namespace RhythmRascal
                 if (radDoNothing.Checked)
                     ConfigOptions.DefaultLoadKitAction = LoadKitActions.DoNothing;
                 else if (radLoadDefaultKit.Checked)
-                    ConfigOptions.DefaultLoadKitAction = LoadKitActions.AutoLoad;
+                    ConfigOptions.DefaultLoadKitAction = LoadKitActions.LoadDefaultKit;
                 else
-                    ConfigOptions.DefaultLoadKitAction = LoadKitActions.Prompt;
+                    ConfigOptions.DefaultLoadKitAction = LoadKitActions.PromptLoadKit;
                 
                 // Format 1 is the fallback, matching the designer default radio.
                 if (radMidiFileFormat0.Checked)
@@ -173,10 +173,10 @@ namespace RhythmRascal
                     case LoadKitActions.DoNothing:
                         radDoNothing.Checked = true;
                         break;                        
-                    case LoadKitActions.Prompt:
+                    case LoadKitActions.PromptLoadKit:
                         radPromptLoadKit.Checked = true;
                         break;
-                    case LoadKitActions.AutoLoad:
+                    case LoadKitActions.LoadDefaultKit:
                         radLoadDefaultKit.Checked = true;
                         break;
                 }

@@ -43,7 +43,7 @@ namespace RhythmRascal
         private bool RowAvailableForPaste(DataRow row)
         {
             // A cut row is always pasteable, whatever Util.RowAvailable says about it.
-            return Util.RowAvailable(row) || _isCut;
+            return Data.Util.RowAvailable(row) || _isCut;
         }
 
         public DataRow[] GetData()

@@ -6,8 +6,6 @@ using System.IO.Packaging;
 using DockedLocation = Infragistics.Win.UltraWinDock.DockedLocation;
 using FlyoutAnimationStyle = Infragistics.Win.UltraWinDock.FlyoutAnimationStyle;
 using ManagedContainerControlBase = Infragistics.Win.ManagedContainerControlBase;
-using RhythmRascal.Data.DataSets;
-using RhythmRascal.Data.DataSets.RR1DataSetTableAdapters;
 using RowConnectorStyle = Infragistics.Win.UltraWinGrid.RowConnectorStyle;
 using UltraComponentControlManagerBase = Infragistics.Win.UltraComponentControlManagerBase;
 

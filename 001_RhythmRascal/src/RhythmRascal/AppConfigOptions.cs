@@ -150,6 +150,30 @@ namespace RhythmRascal
 			}
 		}
 
+        public static bool SpacebarToPlayOrStop
+        {
+            get
+            {
+                return GetBoolValue("SpacebarToPlayOrStop", true);
+            }
+            set
+            {
+                SetValue("SpacebarToPlayOrStop", value);
+            }
+        }
+
+        public static bool AutoUpdateApplication
+        {
+            get
+            {
+                return GetBoolValue("AutoUpdateApplication", true);
+            }
+            set
+            {
+                SetValue("AutoUpdateApplication", value);
+            }
+        }
+
 		public static int DefaultPadVolume
         {
             get

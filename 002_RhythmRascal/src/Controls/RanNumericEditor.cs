@@ -91,15 +91,24 @@ namespace RhythmRascal.Controls
     /// Commits the "Value" binding on every key press, mouse action, value change and leave, so the
     /// bound source sees edits before focus moves.
     /// </summary>
-    public class InstantNumericUpDown2 : RanNumericEditor
+    public class InstantNumericUpDown : RanNumericEditor
     {
         #region Construction / Destruction
 
-        public InstantNumericUpDown2()
+        public InstantNumericUpDown()
             : base()
         {
             GotFocus += new EventHandler(InstantNumericUpDown_GotFocus);
         }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Raised before the control's value is written to its "Value" binding.
+        /// </summary>
+        public event EventHandler BeforeDataBindingUpdate;
 
         #endregion
 
@@ -120,6 +129,10 @@ namespace RhythmRascal.Controls
 
                 if (b != null)
                 {
+                    // Handlers may change Value here, before it reaches the source.
+                    if (BeforeDataBindingUpdate != null)
+                        BeforeDataBindingUpdate(this, EventArgs.Empty);
+
                     // EndCurrentEdit writes the pending edit to the bound row; exceptions it
                     // raises are only logged, so the control stays usable.
                     if (b.BindingManagerBase != null)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using RhythmRascal;
 using RhythmRascal.Util;
 
-namespace Tordevex.Utilities
+namespace RhythmRascal.Data
 {
     public class Util
     {

@@ -1,0 +1,322 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization.Formatters.Soap;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RhythmRascal.Data;
+using Xunit;
+
+namespace RhythmRascal.Tests
+{
+    /// <summary>
+    /// The main window's jobs, run through its own commands as the menus run them.
+    /// </summary>
+    public class FormTests : IDisposable
+    {
+        private readonly RhythmRascalForm _form;
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "rr-form-" + Guid.NewGuid().ToString("N"));
+        private readonly LoadKitActions _loadKitAction = ConfigOptions.DefaultLoadKitAction;
+        private readonly bool _autoPlay = ConfigOptions.AutoPlaySongWhenOpened;
+        private readonly bool _autoUpdate = ConfigOptions.AutoUpdateApplication;
+
+        public FormTests()
+        {
+            Directory.CreateDirectory(_folder);
+            ConfigOptions.DefaultLoadKitAction = LoadKitActions.LoadDefaultKit;
+            ConfigOptions.AutoPlaySongWhenOpened = false;
+            ConfigOptions.AutoUpdateApplication = false;
+            File.Delete(Path.Combine(ApplicationSettings.GetUserApplicationDataFolder(), "DefaultKit.xml"));
+            _form = new RhythmRascalForm();
+        }
+
+        public void Dispose()
+        {
+            Get<DocumentManager>("_documentManager").Dirty = false;
+            _form.Close();
+            _form.Dispose();
+            ConfigOptions.DefaultLoadKitAction = _loadKitAction;
+            ConfigOptions.AutoPlaySongWhenOpened = _autoPlay;
+            ConfigOptions.AutoUpdateApplication = _autoUpdate;
+            File.Delete(Path.Combine(ApplicationSettings.GetUserApplicationDataFolder(), "DefaultKit.xml"));
+            Directory.Delete(_folder, true);
+        }
+
+        private T Get<T>(string field)
+        {
+            return (T)typeof(RhythmRascalForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_form);
+        }
+
+        private object Call(string method, params object[] args)
+        {
+            return typeof(RhythmRascalForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                args.Select(a => a.GetType()).ToArray(), null).Invoke(_form, args);
+        }
+
+        private void Tool(string key)
+        {
+            Call("RunTool", key);
+        }
+
+        private ProjectDataSet Ds { get { return Get<ProjectDataSet>("_ds"); } }
+
+        private DocumentManager Document { get { return Get<DocumentManager>("_documentManager"); } }
+
+        private void Show()
+        {
+            _form.Show();
+            Application.DoEvents();
+        }
+
+        private static string Sample(string name)
+        {
+            return Path.Combine(ApplicationSettings.GetApplicationInstallationFolder(), "samples", name);
+        }
+
+        private void Select(string grid, DataRow row)
+        {
+            GridUtil.SelectGridRow(Get<UltraGrid>(grid), row);
+        }
+
+        [Fact]
+        public void StartMakesNewSongWithDefaultKitAndPattern()
+        {
+            Show();
+            Assert.Single(Ds.Song);
+            Assert.Equal(4, Ds.Pad.Count);
+            ProjectDataSet.PatternRow pattern = Assert.Single(Ds.Pattern);
+            Assert.Equal(4, pattern.GetTrackRows().Length);
+            Assert.False(Document.Dirty);
+            Assert.StartsWith("Untitled", _form.Text);
+        }
+
+        [Fact]
+        public void SavedSongOpensAgainWithItsChanges()
+        {
+            Show();
+            Ds.Song[0].Description = "my groove";
+            Assert.True(Document.Dirty);
+            string file = Path.Combine(_folder, "groove.rrp");
+            Document.Save(file);
+            Assert.False(Document.Dirty);
+            Tool("FileNew");
+            Assert.Equal("", Ds.Song[0].Description);
+            _form.OpenDocument(file);
+            Assert.Equal("my groove", Ds.Song[0].Description);
+            Assert.StartsWith("groove.rrp", _form.Text);
+        }
+
+        [Fact]
+        public void CommandLineFileOpensBeforeTheWindowShows()
+        {
+            Show();
+            Ds.Song[0].Tempo = 97;
+            string file = Path.Combine(_folder, "arg.rrp");
+            Document.Save(file);
+            using (RhythmRascalForm second = new RhythmRascalForm())
+            {
+                second.OpenDocument(file);
+                second.Show();
+                Application.DoEvents();
+                ProjectDataSet ds = (ProjectDataSet)typeof(RhythmRascalForm).GetField("_ds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(second);
+                Assert.Equal(97, ds.Song[0].Tempo);
+                second.Close();
+            }
+        }
+
+        [Fact]
+        public void Version1ProjectIsBackedUpAndConverted()
+        {
+            ProjectDataSet old = new ProjectDataSet();
+            old.Song.Columns.Remove("AppVersion");
+            DataRow song = old.Song.NewRow();
+            song["Name"] = "Old Song";
+            song["Tempo"] = 100;
+            song["DefaultBeats"] = 3;
+            song["DefaultDivisions"] = 2;
+            old.Song.Rows.Add(song);
+            string file = Path.Combine(_folder, "old.rrp");
+            using (MemoryStream stream = new MemoryStream())
+            {
+                new SoapFormatter().Serialize(stream, old);
+                File.WriteAllText(file, System.Text.Encoding.UTF8.GetString(stream.ToArray()).Replace("RhythmRascal.Data", "Tordevex.Data"));
+            }
+            _form.OpenDocument(file);
+            Assert.True(File.Exists(file + ".v1.bak"));
+            Assert.Equal("Old Song", Ds.Song[0].Name);
+            Assert.Equal(ApplicationSettings.AppVersion, Ds.Song[0].AppVersion);
+        }
+
+        [Fact]
+        public void DroppedWaveBecomesPadWithTrackInEveryPattern()
+        {
+            Show();
+            Tool("NewPattern");
+            Call("RhythmRascalForm_DragDrop", _form, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { Sample("Snare.wav") }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+            Assert.Equal(5, Ds.Pad.Count);
+            foreach (ProjectDataSet.PatternRow pattern in Ds.Pattern)
+            {
+                Assert.Equal(5, pattern.GetTrackRows().Length);
+            }
+        }
+
+        [Fact]
+        public void KitCommandsChangeTheSelectedPad()
+        {
+            Show();
+            ProjectDataSet.PadRow pad = Ds.Pad[1];
+            Select("kitEditor", pad);
+            Tool("PadPanLeft");
+            Assert.Equal(-100, pad.Pan);
+            Tool("PadVolumeReset");
+            Tool("PadVolumePlus10");
+            Tool("PadVolumePlus10");
+            Tool("PadVolumePlus10");
+            Assert.Equal(100, pad.Volume);
+            Tool("PadMute");
+            Assert.True(pad.IsMute);
+            Tool("CopyPad");
+            Tool("PastePad");
+            Assert.Equal(5, Ds.Pad.Count);
+            Select("kitEditor", pad);
+            Tool("Delete Pad");
+            Assert.Equal(4, Ds.Pad.Count);
+            Assert.Equal(4, Ds.Pattern[0].GetTrackRows().Length);
+        }
+
+        [Fact]
+        public void SavedDefaultKitComesBackWithFileNew()
+        {
+            Show();
+            Ds.Pad[0].Name = "My Kick";
+            Tool("SaveKitAsDefault");
+            Document.Dirty = false;
+            Tool("FileNew");
+            Assert.Equal("My Kick", Ds.Pad[0].Name);
+        }
+
+        [Fact]
+        public void PatternCommandsMakeAndCopyPatterns()
+        {
+            Show();
+            Tool("NewPattern");
+            Assert.Equal(2, Ds.Pattern.Count);
+            Tool("ClonePattern");
+            Tool("CopyPattern");
+            Tool("PastePattern");
+            Assert.Equal(4, Ds.Pattern.Count);
+            ProjectDataSet.PatternRow current = _form.CurrentPattern;
+            Tool("PatternDoubleDivisions");
+            Assert.Equal(8, current.Divisions);
+            Tool("Delete Pattern");
+            Assert.Equal(3, Ds.Pattern.Count);
+        }
+
+        [Fact]
+        public void HitsCommandsWorkOnTheSelectedTrack()
+        {
+            Show();
+            ProjectDataSet.TrackRow track = Ds.Pattern[0].GetTrackRows()[0];
+            Select("ultraGridTrack", track);
+            Tool("PatternSelectAllHitsCurrentPad");
+            Assert.True((bool)track[4 + 15]);
+            Tool("PatternDeselectEvenBeatsCurrentPad");
+            Assert.True((bool)track[4 + 4]);
+            Assert.False((bool)track[4 + 5]);
+            Tool("ClearPatternTracks");
+            Assert.False((bool)track[4 + 4]);
+            Tool("Delete pad track");
+            Assert.Equal(3, Ds.Pattern[0].GetTrackRows().Length);
+        }
+
+        [Fact]
+        public void TemplateBringsItsPatternAndPads()
+        {
+            Show();
+            Ds.Pad[0].Delete();
+            Tool("Template:Rock Beat");
+            Assert.Equal(2, Ds.Pattern.Count);
+            Assert.Equal(4, Ds.Pad.Count);
+            Assert.Contains(Ds.Pattern[1].GetTrackRows(), t => (bool)t[4]);
+        }
+
+        [Fact]
+        public void SongPartsAreAppendedInsertedMovedAndDeleted()
+        {
+            Show();
+            ProjectDataSet.PatternRow first = Ds.Pattern[0];
+            Tool("AppendSongPart");
+            Tool("NewPattern");
+            ProjectDataSet.PatternRow second = _form.CurrentPattern;
+            Tool("AppendSongPart");
+            Call("songPartsEditor_DragDrop", _form, new DragEventArgs(new DataObject(second), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+            ProjectDataSet.SongPartRow[] parts = Parts();
+            Assert.Equal(new[] { first, second, second }, parts.Select(p => p.PatternRow));
+            Select("songPartsEditor", parts[2]);
+            Tool("CutSongPart");
+            Select("songPartsEditor", parts[0]);
+            Tool("PasteSongPart");
+            Assert.Equal(new[] { second, first, second }, Parts().Select(p => p.PatternRow));
+            Select("songPartsEditor", Parts()[0]);
+            Tool("Delete Song Part");
+            Assert.Equal(new[] { 1, 2 }, Parts().Select(p => p.SortOrder));
+        }
+
+        private ProjectDataSet.SongPartRow[] Parts()
+        {
+            return Ds.SongPart.Select("", "SortOrder").Cast<ProjectDataSet.SongPartRow>().ToArray();
+        }
+
+        [Fact]
+        public void UndoAndRedoStepThroughChanges()
+        {
+            Show();
+            UndoManager undo = Get<UndoManager>("_undo");
+            ProjectDataSet.PadRow pad = Ds.Pad[0];
+            pad.Volume = 10;
+            undo.Commit();
+            Ds.Pad[0].Volume = 20;
+            Tool("Undo");
+            Assert.Equal(10, Ds.Pad[0].Volume);
+            Tool("Undo");
+            Assert.Equal(75, Ds.Pad[0].Volume);
+            Tool("Redo");
+            Assert.Equal(10, Ds.Pad[0].Volume);
+            Assert.True(undo.CanRedo);
+            Ds.Pad[0].Volume = 30;
+            undo.Commit();
+            Assert.False(undo.CanRedo);
+        }
+
+        [Fact]
+        public void ProjectZipOpensWithItsOwnSamples()
+        {
+            Show();
+            string samples = Path.Combine(_folder, "mysamples");
+            Directory.CreateDirectory(samples);
+            string snare = Path.Combine(samples, "MySnare.wav");
+            File.Copy(Sample("Snare.wav"), snare);
+            Call("AddPad", snare);
+            string zip = Path.Combine(_folder, "song.zip");
+            Call("ExportProject", zip);
+            Directory.Delete(samples, true);
+            string working = ConfigOptions.WorkingPath;
+            ConfigOptions.WorkingPath = Path.Combine(_folder, "work");
+            try
+            {
+                Document.Dirty = false;
+                Call("ImportProject", zip);
+            }
+            finally
+            {
+                ConfigOptions.WorkingPath = working;
+            }
+            Assert.Equal(5, Ds.Pad.Count);
+            Assert.All(Ds.Pad, pad => Assert.True(File.Exists(pad.Filename), pad.Filename));
+            Assert.StartsWith(Path.Combine(_folder, "work", "song"), Ds.Pad[4].Filename);
+        }
+    }
+}
