@@ -131,7 +131,8 @@ namespace RhythmRascal.Tests
 
             _dc.DeletePattern(deleted);
 
-            Assert.Same(kept, Assert.Single(_ds.Track.Select()).PatternRow);
+            Assert.Equal(1, _ds.Track.Count);
+            Assert.Same(kept, _ds.Track[0].PatternRow);
             Assert.Same(part, Assert.Single(PartsInOrder()));
             Assert.Equal(1, part.SortOrder);
         }
@@ -264,11 +265,12 @@ namespace RhythmRascal.Tests
         public void Version1SoapProjectIsConvertedToXml()
         {
             ProjectDataSet old = new ProjectDataSet();
+            DataController oldController = new DataController(old);
+            oldController.InitializeSong().Name = "Old Song";
+            oldController.SelectHit(oldController.CreateNewPattern(old.Song[0]), oldController.CreateNewPadFromFile("Kick.wav"), 2);
+            // Version 1 songs had neither column.
             old.Song.Columns.Remove("AppVersion");
             old.Song.Columns.Remove("DefaultBeatUnit");
-            old.Song.Rows.Add(null, "Old Song", "", 100, 3, 2);
-            DataController oldController = new DataController(old);
-            oldController.SelectHit(oldController.CreateNewPattern(old.Song[0]), oldController.CreateNewPadFromFile("Kick.wav"), 2);
             string file = Path.Combine(_folder, "Old.rrp");
             using (MemoryStream stream = new MemoryStream())
             {

@@ -1,4 +1,3 @@
-using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

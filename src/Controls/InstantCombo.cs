@@ -12,15 +12,14 @@ namespace RhythmRascal.Controls
     {
         public InstantCombo()
         {
-            GotFocus += new EventHandler(InstantCombo_GotFocus);
             ValueChanged += new EventHandler(InstantCombo_ValueChanged);
         }
 
         private void InstantCombo_ValueChanged(object sender, EventArgs e)
         {
-            // As in InstantNumericUpDown, nothing is pushed until the control has had focus, so
-            // values set while the form loads or the binding moves do not end the source's edit.
-            if (_initialized == false)
+            // Only a value the user chooses is pushed: not one the binding puts in the control
+            // while the form loads or another row becomes current.
+            if (!ContainsFocus)
             {
                 return;
             }
@@ -30,6 +29,7 @@ namespace RhythmRascal.Controls
                 Binding b = DataBindings["Value"];
                 if (b != null && b.BindingManagerBase != null)
                 {
+                    b.WriteValue();
                     b.BindingManagerBase.EndCurrentEdit();
                 }
             }
@@ -38,12 +38,5 @@ namespace RhythmRascal.Controls
                 Util.DebugOut.WriteException(ex);
             }
         }
-
-        private void InstantCombo_GotFocus(object sender, EventArgs e)
-        {
-            _initialized = true;
-        }
-
-        private bool _initialized = false;
     }
 }

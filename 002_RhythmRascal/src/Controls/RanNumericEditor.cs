@@ -122,6 +122,12 @@ namespace RhythmRascal.Controls
             {
                 return;
             }
+            // Values the binding puts in the control (another row became current) while the user
+            // works elsewhere are not written back.
+            if (!ContainsFocus)
+            {
+                return;
+            }
 
             try
             {
@@ -132,6 +138,9 @@ namespace RhythmRascal.Controls
                     // Handlers may change Value here, before it reaches the source.
                     if (BeforeDataBindingUpdate != null)
                         BeforeDataBindingUpdate(this, EventArgs.Empty);
+
+                    // Mono's EndCurrentEdit does not pull control values, so write it first.
+                    b.WriteValue();
 
                     // EndCurrentEdit writes the pending edit to the bound row; exceptions it
                     // raises are only logged, so the control stays usable.

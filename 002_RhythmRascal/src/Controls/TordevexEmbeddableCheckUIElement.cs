@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.ButtonLib;
 using System.Drawing.Drawing2D;
 
 namespace RhythmRascal.Controls

@@ -43,12 +43,12 @@ namespace Tordevex.Sounds
         public static double GetPatternTempo(ProjectDataSet.PatternRow pattern)
         {
             ProjectDataSet ds = (ProjectDataSet)pattern.Table.DataSet;
-            return pattern.UseSongTempo && ds.Song.Count > 0 ? (double)ds.Song[0].Tempo : (double)pattern.PatternTempo;
+            return pattern.UseSongTempo && ds.Song.Count > 0 ? ds.Song[0].Tempo : pattern.PatternTempo;
         }
 
         public static double GetPartTempo(ProjectDataSet.SongRow song, ProjectDataSet.SongPartRow part)
         {
-            return part.UseSongTempo ? (double)song.Tempo : (double)part.Tempo;
+            return part.UseSongTempo ? song.Tempo : part.Tempo;
         }
 
         public static int GetBeatUnit(ProjectDataSet.PatternRow pattern)
@@ -148,7 +148,7 @@ namespace Tordevex.Sounds
                     Hit hit = new Hit();
                     hit.Pad = pad;
                     hit.Time = step.Time;
-                    hit.Gain = masterVolume / 100.0 * (double)pad.Volume / 100.0;
+                    hit.Gain = masterVolume / 100.0 * pad.Volume / 100.0;
                     if (humanize)
                     {
                         hit.Time = Math.Max(0, hit.Time + Spread(random, timingRandomization) * step.Duration);

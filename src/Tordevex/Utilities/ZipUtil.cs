@@ -5,12 +5,13 @@ namespace Tordevex.Utilities
 {
     public static class ZipUtil
     {
-        // Unpacks every entry of the zip into the folder, keeping the entries' sub folders and
-        // overwriting files already there.
+        // Unpacks every entry of the zip into the folder (made when missing), keeping the entries'
+        // sub folders and overwriting files already there.
         public static void ExtractZipContents(string zipFile, string folder)
         {
             using (ZipArchive archive = ZipFile.OpenRead(zipFile))
             {
+                Directory.CreateDirectory(folder);
                 foreach (ZipArchiveEntry entry in archive.Entries)
                 {
                     string path = Path.Combine(folder, entry.FullName);
