@@ -87,7 +87,8 @@ namespace RhythmRascal.Tests
             Show();
             Assert.Single(Ds.Song);
             Assert.Equal(4, Ds.Pad.Count);
-            ProjectDataSet.PatternRow pattern = Assert.Single(Ds.Pattern);
+            Assert.Equal(1, Ds.Pattern.Count);
+            ProjectDataSet.PatternRow pattern = Ds.Pattern[0];
             Assert.Equal(4, pattern.GetTrackRows().Length);
             Assert.False(Document.Dirty);
             Assert.StartsWith("Untitled", _form.Text);
@@ -315,7 +316,7 @@ namespace RhythmRascal.Tests
                 ConfigOptions.WorkingPath = working;
             }
             Assert.Equal(5, Ds.Pad.Count);
-            Assert.All(Ds.Pad, pad => Assert.True(File.Exists(pad.Filename), pad.Filename));
+            Assert.All(Ds.Pad.Cast<ProjectDataSet.PadRow>(), pad => Assert.True(File.Exists(pad.Filename), pad.Filename));
             Assert.StartsWith(Path.Combine(_folder, "work", "song"), Ds.Pad[4].Filename);
         }
     }

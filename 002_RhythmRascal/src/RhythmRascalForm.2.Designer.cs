@@ -569,23 +569,23 @@ namespace RhythmRascal
             this.ultraGridTrack.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ultraGridTrack_CellChange);
             this.ultraGridTrack.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ultraGrid_MouseDown);
             // 
-            // trackBindingSource
-            // 
-            this.trackBindingSource.DataSource = this.patternTrackBindingSource;
-            this.trackBindingSource.Sort = "SortOrder";
-            // 
-            // patternTrackBindingSource
-            // 
-            this.patternTrackBindingSource.DataMember = "PatternTrack";
-            this.patternTrackBindingSource.DataSource = this.patternBindingSource;
-            this.patternTrackBindingSource.Sort = "SortOrder";
-            // 
             // patternBindingSource
             // 
             this.patternBindingSource.DataMember = "Pattern";
             this.patternBindingSource.DataSource = this.projectDataSetBindingSource;
             this.patternBindingSource.Sort = "SortOrder";
             this.patternBindingSource.CurrentItemChanged += new System.EventHandler(this.PatternBindingManager_CurrentChanged);
+            // 
+            // patternTrackBindingSource
+            // 
+            this.patternTrackBindingSource.DataMember = "PatternTrack";
+            this.patternTrackBindingSource.DataSource = this.patternBindingSource;
+            // No Sort on the two track sources: under mono a source over a relation has no list to
+            // sort while the pattern table is empty, and tracks are added in SortOrder anyway.
+            // 
+            // trackBindingSource
+            // 
+            this.trackBindingSource.DataSource = this.patternTrackBindingSource;
             // 
             // ofdPadFile
             // 

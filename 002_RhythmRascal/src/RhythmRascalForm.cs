@@ -214,11 +214,8 @@ namespace RhythmRascal
             ((System.ComponentModel.ISupportInitialize)(this.ultraDropDownPattern)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this._ds)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.songPartsEditor)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.songPartBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.projectDataSetBindingSource)).BeginInit();
             this.pnlPadDetails.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.kitEditor)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.padBindingSource)).BeginInit();
             this.pnlSongDetails.SuspendLayout();
             this.grpSongDefaultMeter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraComboSongDefaultBeatUnit)).BeginInit();
@@ -226,9 +223,6 @@ namespace RhythmRascal
             ((System.ComponentModel.ISupportInitialize)(this.nudDefaultSongBeats)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudDefaultSongTempo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGridTrack)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.patternTrackBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.patternBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.patternEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudPatternTempo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudPatternBeats)).BeginInit();
@@ -749,16 +743,18 @@ namespace RhythmRascal
             this.songPartsEditor.DragEnter += new System.Windows.Forms.DragEventHandler(this.songPartsEditor_DragEnter);
             this.songPartsEditor.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ultraGrid_MouseDown);
             // 
+            // projectDataSetBindingSource
+            // (set up before the sorted binding sources over it, and none of these in BeginInit: mono's
+            // BindingSource resolves its list only outside initialization, and Sort needs the list)
+            // 
+            this.projectDataSetBindingSource.DataSource = this._ds;
+            this.projectDataSetBindingSource.Position = 0;
+            // 
             // songPartBindingSource
             // 
             this.songPartBindingSource.DataMember = "SongPart";
             this.songPartBindingSource.DataSource = this.projectDataSetBindingSource;
             this.songPartBindingSource.Sort = "SortOrder";
-            // 
-            // projectDataSetBindingSource
-            // 
-            this.projectDataSetBindingSource.DataSource = this._ds;
-            this.projectDataSetBindingSource.Position = 0;
             // 
             // pnlPadDetails
             // 

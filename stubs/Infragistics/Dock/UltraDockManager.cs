@@ -181,15 +181,16 @@ namespace Infragistics.Win.UltraWinDock
                 : DockedLocation == DockedLocation.DockedTop ? DockStyle.Top : DockStyle.Bottom;
             tabs = new TabControl { Dock = DockStyle.Fill, Alignment = TabAlignment.Bottom, ShowToolTips = true };
             tabs.SelectedIndexChanged += delegate { ShowCaption(); };
-            caption = new Label { Dock = DockStyle.Top, Height = 18, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText };
-            Button close = new Button { Dock = DockStyle.Right, Width = 18, Text = "x", FlatStyle = FlatStyle.Flat };
-            close.FlatAppearance.BorderSize = 0;
+            Panel captionBar = new Panel { Dock = DockStyle.Top, Height = 18, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText };
+            caption = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
+            Label close = new Label { Dock = DockStyle.Right, Width = 18, Text = "x", TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand };
             close.Click += delegate
             {
                 if (tabs.SelectedTab != null)
                     ((DockableControlPane)tabs.SelectedTab.Tag).Close();
             };
-            caption.Controls.Add(close);
+            captionBar.Controls.Add(caption);
+            captionBar.Controls.Add(close);
             Panel splitter = new Panel { Dock = OppositeEdge(window.Dock), Size = new Size(4, 4), Cursor = Vertical ? Cursors.VSplit : Cursors.HSplit };
             Point start = Point.Empty;
             int startExtent = 0;
@@ -209,7 +210,7 @@ namespace Infragistics.Win.UltraWinDock
                 Extent = Math.Max(20, startExtent + delta);
             };
             window.Controls.Add(tabs);
-            window.Controls.Add(caption);
+            window.Controls.Add(captionBar);
             window.Controls.Add(splitter);
             foreach (DockableControlPane pane in Panes)
             {
@@ -254,6 +255,10 @@ namespace Infragistics.Win.UltraWinDock
                 }
             }
             window.Visible = index > 0;
+            // Selecting again shows the page, also when the selected one was just removed.
+            TabPage selected = tabs.SelectedTab;
+            tabs.SelectedIndex = -1;
+            tabs.SelectedTab = selected;
             ShowCaption();
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinEditors: the check editor is a check box and the numeric editor
 // a spin box over an object Value kept between MinValue and MaxValue, as their Windows Forms kin.
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -15,12 +16,20 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraCheckEditor : CheckBox
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
-    public class UltraNumericEditor : UpDownBase
+    public class UltraNumericEditor : UpDownBase, ISupportInitialize
     {
+        private bool initializing;
         private object value;
         private object minValue = 0m;
         private object maxValue = 100m;
@@ -48,19 +57,31 @@ namespace Infragistics.Win.UltraWinEditors
             set { maxValue = value; Value = this.value; }
         }
 
-        // A decimal kept within MinValue..MaxValue, or null (DBNull) for no value.
+        // A decimal kept within MinValue..MaxValue (once initialized), or null (DBNull) for no value.
         public object Value
         {
             get { return value; }
             set
             {
-                object newValue = value == null || value is DBNull ? null : (object)Math.Min(Math.Max(Convert.ToDecimal(value), Convert.ToDecimal(minValue)), Convert.ToDecimal(maxValue));
+                object newValue = value == null || value is DBNull ? null : initializing ? Convert.ToDecimal(value)
+                    : (object)Math.Min(Math.Max(Convert.ToDecimal(value), Convert.ToDecimal(minValue)), Convert.ToDecimal(maxValue));
                 bool changed = !Equals(newValue, this.value);
                 this.value = newValue;
                 UpdateEditText();
                 if (changed)
                     OnValueChanged(this, EventArgs.Empty);
             }
+        }
+
+        public void BeginInit()
+        {
+            initializing = true;
+        }
+
+        public void EndInit()
+        {
+            initializing = false;
+            Value = value;
         }
 
         protected virtual void OnValueChanged(object sender, EventArgs args)

@@ -398,7 +398,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public void Add(ToolBase tool)
         {
             list.Add(tool);
-            Added(tool);
+            if (Manager != null)
+                tool.Attach(Manager);
+            Changed();
         }
 
         public void AddRange(ToolBase[] tools)
@@ -418,24 +420,19 @@ namespace Infragistics.Win.UltraWinToolbars
         public void Remove(ToolBase tool)
         {
             list.Remove(tool);
-            Added(tool);
+            Changed();
         }
 
         public void Clear()
         {
             list.Clear();
-            if (Manager != null)
-                Manager.ToolsChanged(owner);
+            Changed();
         }
 
-        private void Added(ToolBase tool)
+        private void Changed()
         {
-            UltraToolbarsManager manager = Manager;
-            if (manager != null)
-            {
-                tool.Attach(manager);
-                manager.ToolsChanged(owner);
-            }
+            if (Manager != null)
+                Manager.ToolsChanged(owner);
         }
 
         public IEnumerator<ToolBase> GetEnumerator()

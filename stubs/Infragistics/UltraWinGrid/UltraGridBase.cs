@@ -1193,9 +1193,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (DrawsGrid)
             {
+                // The next layout keeps the position within the rows.
                 GetMainElement();
-                int y = scrollY - e.Delta / 120 * 3 * rowHeight;
-                ScrollTo(scrollX, Math.Max(0, Math.Min(y, vScrollBar.Visible ? vScrollBar.Maximum - vScrollBar.LargeChange + 1 : 0)));
+                ScrollTo(scrollX, Math.Max(0, scrollY - e.Delta / 120 * 3 * rowHeight));
             }
             base.OnMouseWheel(e);
         }
