@@ -128,6 +128,7 @@ namespace RhythmRascal
             {
                 table.RowChanged += ds_Changed;
                 table.RowDeleted += ds_Changed;
+                table.ColumnChanging += ds_ColumnChanging;
             }
             _undo = new UndoManager(_ds);
             _undo.UndoStatusChanged += undo_UndoStatusChanged;
@@ -289,7 +290,26 @@ namespace RhythmRascal
 
         private void ds_Changed(object sender, DataRowChangeEventArgs e)
         {
-            if (!_loading && e.Action != DataRowAction.Commit)
+            if (e.Action == DataRowAction.Add || e.Action == DataRowAction.Delete)
+            {
+                SetDirty();
+            }
+        }
+
+        /// <summary>
+        /// Only a new value makes the song dirty, not a binding writing back the value it had.
+        /// </summary>
+        private void ds_ColumnChanging(object sender, DataColumnChangeEventArgs e)
+        {
+            if (e.Row.RowState != DataRowState.Detached && Convert.ToString(e.Row[e.Column]) != Convert.ToString(e.ProposedValue))
+            {
+                SetDirty();
+            }
+        }
+
+        private void SetDirty()
+        {
+            if (!_loading)
             {
                 _documentManager.Dirty = true;
             }

@@ -22,6 +22,7 @@ namespace RhythmRascal.Tests
         private readonly LoadKitActions _loadKitAction = ConfigOptions.DefaultLoadKitAction;
         private readonly bool _autoPlay = ConfigOptions.AutoPlaySongWhenOpened;
         private readonly bool _autoUpdate = ConfigOptions.AutoUpdateApplication;
+        private readonly bool _autoAdd = ConfigOptions.AutoAddPatternsToSong;
 
         public FormTests()
         {
@@ -29,18 +30,18 @@ namespace RhythmRascal.Tests
             ConfigOptions.DefaultLoadKitAction = LoadKitActions.LoadDefaultKit;
             ConfigOptions.AutoPlaySongWhenOpened = false;
             ConfigOptions.AutoUpdateApplication = false;
+            ConfigOptions.AutoAddPatternsToSong = false;
             File.Delete(Path.Combine(ApplicationSettings.GetUserApplicationDataFolder(), "DefaultKit.xml"));
             _form = new RhythmRascalForm();
         }
 
         public void Dispose()
         {
-            Get<DocumentManager>("_documentManager").Dirty = false;
-            _form.Close();
             _form.Dispose();
             ConfigOptions.DefaultLoadKitAction = _loadKitAction;
             ConfigOptions.AutoPlaySongWhenOpened = _autoPlay;
             ConfigOptions.AutoUpdateApplication = _autoUpdate;
+            ConfigOptions.AutoAddPatternsToSong = _autoAdd;
             File.Delete(Path.Combine(ApplicationSettings.GetUserApplicationDataFolder(), "DefaultKit.xml"));
             Directory.Delete(_folder, true);
         }
@@ -124,7 +125,6 @@ namespace RhythmRascal.Tests
                 Application.DoEvents();
                 ProjectDataSet ds = (ProjectDataSet)typeof(RhythmRascalForm).GetField("_ds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(second);
                 Assert.Equal(97, ds.Song[0].Tempo);
-                second.Close();
             }
         }
 
@@ -184,7 +184,7 @@ namespace RhythmRascal.Tests
             Assert.Equal(5, Ds.Pad.Count);
             Select("kitEditor", pad);
             Tool("Delete Pad");
-            Assert.Equal(4, Ds.Pad.Count);
+            Assert.Equal(4, Ds.Pad.Select().Length);
             Assert.Equal(4, Ds.Pattern[0].GetTrackRows().Length);
         }
 
@@ -240,7 +240,7 @@ namespace RhythmRascal.Tests
             Ds.Pad[0].Delete();
             Tool("Template:Rock Beat");
             Assert.Equal(2, Ds.Pattern.Count);
-            Assert.Equal(4, Ds.Pad.Count);
+            Assert.Equal(4, Ds.Pad.Select().Length);
             Assert.Contains(Ds.Pattern[1].GetTrackRows(), t => (bool)t[4]);
         }
 
@@ -277,13 +277,14 @@ namespace RhythmRascal.Tests
             Show();
             UndoManager undo = Get<UndoManager>("_undo");
             ProjectDataSet.PadRow pad = Ds.Pad[0];
+            int volume = pad.Volume;
             pad.Volume = 10;
             undo.Commit();
             Ds.Pad[0].Volume = 20;
             Tool("Undo");
             Assert.Equal(10, Ds.Pad[0].Volume);
             Tool("Undo");
-            Assert.Equal(75, Ds.Pad[0].Volume);
+            Assert.Equal(volume, Ds.Pad[0].Volume);
             Tool("Redo");
             Assert.Equal(10, Ds.Pad[0].Volume);
             Assert.True(undo.CanRedo);

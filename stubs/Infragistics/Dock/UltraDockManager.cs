@@ -88,20 +88,19 @@ namespace Infragistics.Win.UltraWinDock
             Closed = true;
         }
 
+        // Shows the pane with its tab in front.
         public void Show()
         {
             Closed = false;
+            if (area != null)
+                area.Select(this);
         }
 
-        // Shows the pane, brings its tab to the front and focuses its control.
         public void Activate()
         {
             Show();
-            if (page != null)
-            {
-                ((TabControl)page.Parent).SelectedTab = page;
+            if (Control != null)
                 Control.Focus();
-            }
         }
     }
 
@@ -222,7 +221,7 @@ namespace Infragistics.Win.UltraWinDock
                     pane.page.Controls.Add(pane.Control);
                 }
             }
-            Extent = (Vertical ? Size.Width : Size.Height) + splitter.Width + 1;
+            Extent = (Vertical ? Size.Width : Size.Height) + 5;
             ShowPanes();
             SelectedIndex = 0;
         }
@@ -259,6 +258,12 @@ namespace Infragistics.Win.UltraWinDock
             TabPage selected = tabs.SelectedTab;
             tabs.SelectedIndex = -1;
             tabs.SelectedTab = selected;
+            ShowCaption();
+        }
+
+        internal void Select(DockableControlPane pane)
+        {
+            tabs.SelectedTab = pane.page;
             ShowCaption();
         }
 

@@ -408,7 +408,8 @@ namespace Infragistics.Win.UltraWinToolbars
             if (item is ToolStripSeparator)
                 return;
             item.Enabled = props.Enabled;
-            item.ToolTipText = props.Caption;
+            if (!(item is ToolStripMenuItem))
+                item.ToolTipText = props.Caption;
             int width = tool.InstanceProps.Width > 0 ? tool.InstanceProps.Width : props.Width;
             if (width > 0 && !(item is ToolStripMenuItem))
             {
