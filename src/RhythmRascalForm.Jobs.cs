@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RhythmRascal.Controls;
 using RhythmRascal.Data;
+using RhythmRascal.ProjectForms;
 using RhythmRascal.Util;
 using Tordevex.Sounds;
 using Tordevex.Utilities;
@@ -47,6 +48,12 @@ namespace RhythmRascal
         private void SetKitLayout(bool cardView)
         {
             kitEditor.DisplayLayout.Load(kitEditor.Layouts[cardView ? "cardview" : "gridview"]);
+            SetKitColorPicker();
+        }
+
+        private void SetKitColorPicker()
+        {
+            kitEditor.DisplayLayout.Bands[0].Columns["Color"].EditorComponent = new UIHelper().BuildDrumColorPicker();
         }
 
         private void PlayPad(ProjectDataSet.PadRow pad)

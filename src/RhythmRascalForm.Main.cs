@@ -132,7 +132,11 @@ namespace RhythmRascal
             }
             _undo = new UndoManager(_ds);
             _undo.UndoStatusChanged += undo_UndoStatusChanged;
+            _ultraToolbarsManager1.Tools["Undo"].SharedProps.Visible = true;
+            _ultraToolbarsManager1.Tools["Redo"].SharedProps.Visible = true;
+            undo_UndoStatusChanged(false, false);
 
+            SetKitColorPicker();
             ultraComboPatternBeatUnit.DataSource = CreateBeatUnitTable();
             ultraComboSongDefaultBeatUnit.DataSource = CreateBeatUnitTable();
             ultraComboPatternBeatUnit.ValueMember = ultraComboSongDefaultBeatUnit.ValueMember = "BeatUnit";
