@@ -400,6 +400,7 @@ namespace RhythmRascal
         private void ExportProject(string zipFile)
         {
             ProjectDataSet project = (ProjectDataSet)_ds.Copy();
+            project.AcceptChanges();
             Dictionary<string, string> entries = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             File.Delete(zipFile);
             using (ZipArchive zip = ZipFile.Open(zipFile, ZipArchiveMode.Create))
@@ -438,6 +439,10 @@ namespace RhythmRascal
         /// </summary>
         private void ImportProject(string zipFile)
         {
+            if (!_documentManager.CloseDocument())
+            {
+                return;
+            }
             string name = Path.GetFileNameWithoutExtension(zipFile);
             string folder = Path.Combine(ConfigOptions.WorkingPath, name);
             for (int i = 2; Directory.Exists(folder); i++)
@@ -457,7 +462,7 @@ namespace RhythmRascal
             {
                 throw new InvalidOperationException(zipFile + " holds no project file.");
             }
-            OpenDocument(projects[0]);
+            _documentManager.Open(projects[0]);
         }
 
         #endregion

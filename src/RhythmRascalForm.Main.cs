@@ -117,6 +117,7 @@ namespace RhythmRascal
             InitializeComponent();
 
             _drummer = new Drummer(this);
+            _drummer.DataSet = _ds;
             _appController = new ApplicationController(_ds, _drummer);
             _dataController = _appController.DataContollerObject;
             _appController.SetMetronome(_drummer);

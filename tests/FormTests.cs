@@ -176,7 +176,7 @@ namespace RhythmRascal.Tests
             Tool("PadVolumePlus10");
             Tool("PadVolumePlus10");
             Tool("PadVolumePlus10");
-            Assert.Equal(100, pad.Volume);
+            Assert.Equal(Math.Min(100, ConfigOptions.DefaultPadVolume + 30), pad.Volume);
             Tool("PadMute");
             Assert.True(pad.IsMute);
             Tool("CopyPad");

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -109,6 +110,13 @@ namespace RhythmRascal.Tests
                     Assert.False(drummer.ValidateSampleFile(other));
                     Assert.True(drummer.ValidateSampleFile(Wave("same.wav", 8000, 16, 5)));
                 }
+                // Given the project, the kit's rate is known before anything has played.
+                using (Drummer drummer = new Drummer(null))
+                {
+                    drummer.DataSet = _ds;
+                    Assert.False(drummer.ValidateSampleFile(other));
+                    Assert.True(drummer.ValidateSampleFile(kit));
+                }
             }
             finally
             {
@@ -140,7 +148,7 @@ namespace RhythmRascal.Tests
             Assert.Equal(format, d[9]);
             Assert.Equal(480, d[12] << 8 | d[13]);
             List<List<Tuple<long, byte[]>>> tracks = ReadTracks(d);
-            Assert.Equal(format == 0 ? 1 : 2, tracks.Count);
+            Assert.Equal(format == 0 ? 1 : format == 1 ? 3 : 2, tracks.Count);
 
             List<Tuple<long, byte[]>> all = tracks.SelectMany(t => t).ToList();
             List<Tuple<long, byte[]>> ons = all.Where(e => e.Item2[0] == 0x99).ToList();
@@ -157,8 +165,12 @@ namespace RhythmRascal.Tests
             Assert.Equal(new[] { "3/2", "2/3" }, meters.Select(e => e.Item2[3] + "/" + e.Item2[4]));
             if (format == 1)
             {
+                // A tempo track, then one track per drum pad, named after it, holding only its notes.
                 Assert.DoesNotContain(tracks[0], e => e.Item2[0] != 0xFF);
-                Assert.DoesNotContain(tracks[1], e => e.Item2[0] == 0xFF && e.Item2[1] != 0x2F);
+                Assert.Equal("kick.wav", Encoding.ASCII.GetString(tracks[1][0].Item2, 3, tracks[1][0].Item2.Length - 3));
+                Assert.Equal(new[] { 36 }, tracks[1].Where(e => e.Item2[0] == 0x99).Select(e => (int)e.Item2[1]).Distinct());
+                Assert.Equal(new[] { 38 }, tracks[2].Where(e => e.Item2[0] == 0x99).Select(e => (int)e.Item2[1]).Distinct());
+                Assert.DoesNotContain(tracks[2], e => e.Item2[0] == 0xFF && e.Item2[1] != 0x03 && e.Item2[1] != 0x2F);
             }
             if (format == 2)
             {
@@ -210,6 +222,38 @@ namespace RhythmRascal.Tests
             double gap = double.Parse(lines[2][0], System.Globalization.CultureInfo.InvariantCulture)
                 - double.Parse(lines[1][0], System.Globalization.CultureInfo.InvariantCulture);
             Assert.InRange(gap, 0.05, 0.3);
+        }
+
+        [Fact]
+        public void ZipUtilRefusesDamagedZipsAndEntriesOutsideTheFolder()
+        {
+            string slip = Path.Combine(_folder, "slip.zip");
+            using (ZipArchive zip = ZipFile.Open(slip, ZipArchiveMode.Create))
+            {
+                zip.CreateEntry("song.rrp");
+                zip.CreateEntry("../outside.txt");
+            }
+            string damaged = Path.Combine(_folder, "damaged.zip");
+            using (ZipArchive zip = ZipFile.Open(damaged, ZipArchiveMode.Create))
+            {
+                using (Stream entry = zip.CreateEntry("samples/a.wav").Open())
+                {
+                    entry.Write(Enumerable.Range(0, 4000).Select(i => (byte)(i * i % 251)).ToArray(), 0, 4000);
+                }
+            }
+            byte[] bytes = File.ReadAllBytes(damaged);
+            for (int i = 60; i < 200; i++)
+            {
+                bytes[i] ^= 0x5A;
+            }
+            File.WriteAllBytes(damaged, bytes);
+            string target = Path.Combine(_folder, "out");
+
+            Assert.Throws<InvalidDataException>(() => Tordevex.Utilities.ZipUtil.ExtractZipContents(slip, target));
+            Assert.False(File.Exists(Path.Combine(_folder, "outside.txt")));
+            Assert.False(Directory.Exists(target));
+            Assert.Throws<InvalidDataException>(() => Tordevex.Utilities.ZipUtil.ExtractZipContents(damaged, target));
+            Assert.False(Directory.Exists(target));
         }
 
         private static List<List<Tuple<long, byte[]>>> ReadTracks(byte[] d)

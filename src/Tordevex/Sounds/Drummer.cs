@@ -75,6 +75,9 @@ namespace Tordevex.Sounds
             get { return _currentStep; }
         }
 
+        /// <summary>The project whose kit a new sample is checked against; null: the kit last played.</summary>
+        public ProjectDataSet DataSet { get; set; }
+
         public void SetMetronomeFirstBeat(string filename)
         {
             Sound sound = LoadSound(filename);
@@ -101,14 +104,12 @@ namespace Tordevex.Sounds
             }
         }
 
-        /// <summary>False when the file's sample rate differs from the rate of the kit's samples in use.</summary>
+        /// <summary>False when the file's sample rate differs from the rate of the kit's samples (the first readable pad's).</summary>
         public bool ValidateSampleFile(string filename)
         {
             int sampleRate = WaveFile.Read(filename, false).SampleRate;
-            lock (_lock)
-            {
-                return _kitSampleRate == 0 || sampleRate == _kitSampleRate;
-            }
+            int kitSampleRate = GetKitSampleRate();
+            return kitSampleRate == 0 || sampleRate == kitSampleRate;
         }
 
         public void PlayPattern(ProjectDataSet.PatternRow pattern)
@@ -233,6 +234,11 @@ namespace Tordevex.Sounds
                             int pan = hit.Pad.Pan;
                             cues.Add(new KeyValuePair<double, Action>(start + hit.Time, () => Fire(session, sound, gain, pan)));
                         }
+                    }
+                    if (pass == 1)
+                    {
+                        // Time starts once the samples are loaded, so the first hit is not late.
+                        clock.Restart();
                     }
                     foreach (KeyValuePair<double, Action> cue in cues.OrderBy(c => c.Key))
                     {
@@ -380,6 +386,33 @@ namespace Tordevex.Sounds
                 _kitSampleRate = sampleRate;
             }
             return kit;
+        }
+
+        private int GetKitSampleRate()
+        {
+            ProjectDataSet ds = DataSet;
+            if (ds == null)
+            {
+                lock (_lock)
+                {
+                    return _kitSampleRate;
+                }
+            }
+            foreach (ProjectDataSet.PadRow pad in ds.Pad)
+            {
+                try
+                {
+                    if (pad.RowState != DataRowState.Deleted)
+                    {
+                        return WaveFile.Read(SamplePathUtil.GetWaveAbsoluteFilename(pad.Filename), false).SampleRate;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Trace.WriteLine("Pad " + pad["Name"] + " has no readable sample: " + ex.Message);
+                }
+            }
+            return 0;
         }
 
         private Sound LoadSound(string filename)

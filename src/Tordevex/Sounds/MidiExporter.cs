@@ -8,10 +8,10 @@ using RhythmRascal.Data;
 namespace Tordevex.Sounds
 {
     /// <summary>
-    /// Writes a song as a Standard MIDI File: format 0 (one track), 1 (a tempo track and a note track)
-    /// or 2 (one track per song part). Each hit of an unmuted pad is a note of the pad's MidiNote, one
-    /// step long, velocity from the pad's volume; each change of tempo or meter a tempo and a time
-    /// signature meta event.
+    /// Writes a song as a Standard MIDI File: format 0 (one track), 1 (a tempo track and one track per
+    /// drum pad, named after the pad) or 2 (one track per song part). Each hit of an unmuted pad is a
+    /// note of the pad's MidiNote, one step long, velocity from the pad's volume; each change of tempo
+    /// or meter a tempo and a time signature meta event.
     /// </summary>
     public static class MidiExporter
     {
@@ -36,18 +36,22 @@ namespace Tordevex.Sounds
             List<List<MidiEvent>> tracks = new List<List<MidiEvent>>();
             if (format == 0)
             {
-                tracks.Add(BuildTrack(steps, true, true, channel));
+                tracks.Add(BuildTrack(steps, true, true, channel, null));
             }
             else if (format == 1)
             {
-                tracks.Add(BuildTrack(steps, true, false, channel));
-                tracks.Add(BuildTrack(steps, false, true, channel));
+                tracks.Add(BuildTrack(steps, true, false, channel, null));
+                foreach (ProjectDataSet.PadRow pad in steps.SelectMany(s => s.Pads).Distinct()
+                    .Where(p => !p.IsMute && !p.IsMidiNoteNull()).OrderBy(p => p.IsNull("SortOrder") ? 0 : p.SortOrder))
+                {
+                    tracks.Add(BuildTrack(steps, false, true, channel, pad));
+                }
             }
             else
             {
                 foreach (IGrouping<ProjectDataSet.SongPartRow, SequenceStep> part in steps.GroupBy(s => s.Part))
                 {
-                    tracks.Add(BuildTrack(part.ToList(), true, true, channel));
+                    tracks.Add(BuildTrack(part.ToList(), true, true, channel, null));
                 }
             }
 
@@ -65,10 +69,19 @@ namespace Tordevex.Sounds
             }
         }
 
-        /// <summary>The events of the steps from tick 0: meta events at each change of tempo or meter, and notes.</summary>
-        private static List<MidiEvent> BuildTrack(List<SequenceStep> steps, bool meta, bool notes, int channel)
+        /// <summary>
+        /// The events of the steps from tick 0: meta events at each change of tempo or meter, and notes
+        /// (of the one pad, named at the start, when a pad is given).
+        /// </summary>
+        private static List<MidiEvent> BuildTrack(List<SequenceStep> steps, bool meta, bool notes, int channel, ProjectDataSet.PadRow onlyPad)
         {
             List<MidiEvent> events = new List<MidiEvent>();
+            if (onlyPad != null)
+            {
+                string padName = Convert.ToString(onlyPad["Name"]);
+                byte[] name = Encoding.ASCII.GetBytes(padName.Length > 100 ? padName.Substring(0, 100) : padName);
+                events.Add(new MidiEvent(0, 0, new[] { 0xFF, 0x03, name.Length }.Concat(name.Select(b => (int)b)).ToArray()));
+            }
             long passStart = 0;
             long passEnd = 0;
             double stepTicks = 0;
@@ -99,7 +112,7 @@ namespace Tordevex.Sounds
                 long off = passStart + (long)Math.Round((step.Step + 1) * stepTicks);
                 foreach (ProjectDataSet.PadRow pad in step.Pads)
                 {
-                    if (pad.IsMute || pad.IsMidiNoteNull())
+                    if (pad.IsMute || pad.IsMidiNoteNull() || (onlyPad != null && pad != onlyPad))
                     {
                         continue;
                     }

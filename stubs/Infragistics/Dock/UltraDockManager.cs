@@ -162,6 +162,13 @@ namespace Infragistics.Win.UltraWinDock
             }
         }
 
+        // The extent in the designer's units, so a layout saved before the form scaled loads at the same place after.
+        internal int DesignExtent
+        {
+            get { return window == null ? Extent : (int)Math.Round(Extent / (Vertical ? window.scale.Width : window.scale.Height)); }
+            set { Extent = window == null ? value : (int)Math.Round(value * (Vertical ? window.scale.Width : window.scale.Height)); }
+        }
+
         // Puts the panes' controls in tabs of the docking area that holds them (or of a new one).
         internal void Build(Control host)
         {
@@ -383,7 +390,7 @@ namespace Infragistics.Win.UltraWinDock
                 writer.Write(DockAreas.Count);
                 foreach (DockAreaPane area in DockAreas)
                 {
-                    writer.Write(area.Extent);
+                    writer.Write(area.DesignExtent);
                     writer.Write(area.SelectedIndex);
                     writer.Write(area.Panes.Count);
                     foreach (DockablePaneBase pane in area.Panes)
@@ -400,7 +407,7 @@ namespace Infragistics.Win.UltraWinDock
                     throw new InvalidDataException("Not a layout of these panes.");
                 foreach (DockAreaPane area in DockAreas)
                 {
-                    area.Extent = reader.ReadInt32();
+                    area.DesignExtent = reader.ReadInt32();
                     int selected = reader.ReadInt32();
                     if (reader.ReadInt32() != area.Panes.Count)
                         throw new InvalidDataException("Not a layout of these panes.");
@@ -430,6 +437,20 @@ namespace Infragistics.Win.UltraWinDock
     // The control a docked area shows in on the host form.
     public class WindowDockingArea : ManagedContainerControlBase
     {
+        // How much the form's scaling has grown the area since the designer sized it.
+        internal SizeF scale = new SizeF(1, 1);
+
+        protected override void ScaleCore(float dx, float dy)
+        {
+            scale = new SizeF(scale.Width * dx, scale.Height * dy);
+            base.ScaleCore(dx, dy);
+        }
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            scale = new SizeF(scale.Width * factor.Width, scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
+        }
     }
 
     // A window the designer put a pane's control in; the manager shows the control in its area's tabs.

@@ -380,7 +380,9 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             else if (tool is ControlContainerTool && ((ControlContainerTool)tool).Control != null)
             {
-                item = new ToolStripControlHost(((ControlContainerTool)tool).Control);
+                // The control keeps its designed size; a text box sized to its text would vanish when emptied.
+                Control control = ((ControlContainerTool)tool).Control;
+                item = new ToolStripControlHost(control) { AutoSize = false, Size = control.Size };
             }
             else if (tool is LabelTool || tool is ControlContainerTool)
             {
@@ -392,6 +394,15 @@ namespace Infragistics.Win.UltraWinToolbars
                 item.Click += delegate { ClickTool(tool); };
             }
             item.Tag = tool;
+            // The width is set once, when the item is built: a refresh keeps the size the form's scaling gave it.
+            int width = tool.InstanceProps.Width > 0 ? tool.InstanceProps.Width : tool.SharedProps.Width;
+            if (width > 0 && !(item is ToolStripMenuItem))
+            {
+                item.AutoSize = false;
+                if (item is ToolStripControlHost)
+                    ((ToolStripControlHost)item).Control.MinimumSize = new Size(width, 0);
+                item.Width = width;
+            }
             return item;
         }
 
@@ -410,14 +421,6 @@ namespace Infragistics.Win.UltraWinToolbars
             item.Enabled = props.Enabled;
             if (!(item is ToolStripMenuItem))
                 item.ToolTipText = props.Caption;
-            int width = tool.InstanceProps.Width > 0 ? tool.InstanceProps.Width : props.Width;
-            if (width > 0 && !(item is ToolStripMenuItem))
-            {
-                item.AutoSize = false;
-                if (item is ToolStripControlHost)
-                    ((ToolStripControlHost)item).Control.MinimumSize = new Size(width, 0);
-                item.Width = width;
-            }
             ToolStripComboBox combo = item as ToolStripComboBox;
             if (combo != null)
             {

@@ -41,6 +41,9 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraDropDown : UltraGridBase, IValueList
     {
+        // The grids that have shown a cell's text from this list.
+        private readonly List<UltraGridBase> users = new List<UltraGridBase>();
+
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public int MinDropDownItems { get; set; }
@@ -53,6 +56,19 @@ namespace Infragistics.Win.UltraWinGrid
         public IList<ValueListItem> GetItems()
         {
             return GetListItems(ValueMember, DisplayMember);
+        }
+
+        internal void AddUser(UltraGridBase grid)
+        {
+            if (!users.Contains(grid))
+                users.Add(grid);
+        }
+
+        // A renamed or removed item shows at once in the grids that use the list.
+        protected override void OnRowsChanged()
+        {
+            foreach (UltraGridBase grid in users)
+                grid.Invalidate();
         }
     }
 

@@ -484,6 +484,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             object value = cell.Value;
             IValueList valueList = GetValueList(cell.Column);
+            if (valueList is UltraDropDown)
+                ((UltraDropDown)valueList).AddUser(this);
             if (valueList != null)
             {
                 string text = valueList.GetText(value);
@@ -945,7 +947,12 @@ namespace Infragistics.Win.UltraWinGrid
                 bar.Value = value;
             }
             if (bar.Visible != visible)
+            {
+                // Mono paints the grid at once when a scroll bar shows or hides, before these elements
+                // are laid out; paint it again once they are.
                 bar.Visible = visible;
+                Invalidate();
+            }
         }
 
         // The scroll bar's parts as elements: its track, the thumb, and the arrow buttons at both ends.

@@ -1,29 +1,37 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace Genghis.Windows.Forms
 {
     /// <summary>
-    /// Shows a splash form on its own thread while the main form is being built, and closes it
-    /// once the main form has shown.
+    /// Shows a splash form while the main form is being built, and closes it once the main form
+    /// has shown. The form lives on the calling thread: under mono a second message loop takes
+    /// Application.Idle (the tip of the day then opened on the splash thread) and X events the
+    /// main thread waits for.
     /// </summary>
     public class SplashScreen
     {
         #region Construction
 
         /// <summary>
-        /// Creates an instance of formType on a new thread and shows it; returns once it is shown.
+        /// Creates an instance of formType and shows it; returns once it is painted.
         /// </summary>
         public SplashScreen(Type formType, SplashScreenStyles styles = SplashScreenStyles.None)
         {
-            _formType = formType;
-            _styles = styles;
-            Thread thread = new Thread(new ThreadStart(Run));
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            _shown.WaitOne();
+            _form = (Form)Activator.CreateInstance(formType);
+            if ((styles & SplashScreenStyles.DontSetFormStyles) == 0)
+            {
+                if ((styles & SplashScreenStyles.DontSetBorderStyle) == 0)
+                {
+                    _form.FormBorderStyle = FormBorderStyle.None;
+                }
+                _form.StartPosition = FormStartPosition.CenterScreen;
+                _form.ShowInTaskbar = false;
+                _form.TopMost = (styles & SplashScreenStyles.TopMost) != 0;
+            }
+            _form.Show();
+            Application.DoEvents();
+            _shownAt = DateTime.Now;
         }
 
         #endregion
@@ -39,35 +47,6 @@ namespace Genghis.Windows.Forms
             _mainForm = mainForm;
             _minimumMilliseconds = minimumMilliseconds;
             mainForm.Shown += new EventHandler(MainForm_Shown);
-        }
-
-        void Run()
-        {
-            try
-            {
-                _form = (Form)Activator.CreateInstance(_formType);
-                if ((_styles & SplashScreenStyles.DontSetFormStyles) == 0)
-                {
-                    if ((_styles & SplashScreenStyles.DontSetBorderStyle) == 0)
-                    {
-                        _form.FormBorderStyle = FormBorderStyle.None;
-                    }
-                    _form.StartPosition = FormStartPosition.CenterScreen;
-                    _form.ShowInTaskbar = false;
-                    _form.TopMost = (_styles & SplashScreenStyles.TopMost) != 0;
-                }
-                _form.Shown += delegate
-                {
-                    _shownAt = DateTime.Now;
-                    _shown.Set();
-                };
-                Application.Run(_form);
-            }
-            finally
-            {
-                // Lets the constructor return even if the form could not be created or shown.
-                _shown.Set();
-            }
         }
 
         void MainForm_Shown(object sender, EventArgs e)
@@ -93,10 +72,10 @@ namespace Genghis.Windows.Forms
 
         void CloseForm()
         {
-            if (_form != null && _form.IsHandleCreated)
-            {
-                _form.BeginInvoke(new MethodInvoker(_form.Close));
-            }
+            // A modal dialog open by then (the tip of the day at start) has disabled the splash
+            // form, and mono ignores Close on a disabled form.
+            _form.Enabled = true;
+            _form.Close();
             _mainForm.Activate();
         }
 
@@ -104,13 +83,10 @@ namespace Genghis.Windows.Forms
 
         #region Fields
 
-        Type _formType;
-        SplashScreenStyles _styles;
         Form _form;
         Form _mainForm;
         int _minimumMilliseconds;
-        DateTime _shownAt = DateTime.Now;
-        ManualResetEvent _shown = new ManualResetEvent(false);
+        DateTime _shownAt;
 
         #endregion
     }
