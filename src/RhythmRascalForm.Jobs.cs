@@ -453,6 +453,10 @@ namespace RhythmRascal
             {
                 ZipUtil.ExtractZipContents(zipFile, folder);
             }
+            catch (IOException ex)
+            {
+                throw new InvalidOperationException(zipFile + " could not be unpacked: " + ex.Message, ex);
+            }
             catch (InvalidDataException ex)
             {
                 throw new InvalidOperationException(zipFile + " is not a valid zip file: " + ex.Message, ex);

@@ -320,5 +320,16 @@ namespace RhythmRascal.Tests
             Assert.All(Ds.Pad.Cast<ProjectDataSet.PadRow>(), pad => Assert.True(File.Exists(pad.Filename), pad.Filename));
             Assert.StartsWith(Path.Combine(_folder, "work", "song"), Ds.Pad[4].Filename);
         }
+
+        [Fact]
+        public void CorruptProjectZipIsRefusedWithAMessage()
+        {
+            Show();
+            string zip = Path.Combine(_folder, "broken.zip");
+            File.WriteAllText(zip, "not a zip");
+            TargetInvocationException ex = Assert.Throws<TargetInvocationException>(() => Call("ImportProject", zip));
+            Assert.IsType<InvalidOperationException>(ex.InnerException);
+            Assert.Equal(4, Ds.Pad.Count);
+        }
     }
 }

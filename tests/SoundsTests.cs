@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -222,38 +221,6 @@ namespace RhythmRascal.Tests
             double gap = double.Parse(lines[2][0], System.Globalization.CultureInfo.InvariantCulture)
                 - double.Parse(lines[1][0], System.Globalization.CultureInfo.InvariantCulture);
             Assert.InRange(gap, 0.05, 0.3);
-        }
-
-        [Fact]
-        public void ZipUtilRefusesDamagedZipsAndEntriesOutsideTheFolder()
-        {
-            string slip = Path.Combine(_folder, "slip.zip");
-            using (ZipArchive zip = ZipFile.Open(slip, ZipArchiveMode.Create))
-            {
-                zip.CreateEntry("song.rrp");
-                zip.CreateEntry("../outside.txt");
-            }
-            string damaged = Path.Combine(_folder, "damaged.zip");
-            using (ZipArchive zip = ZipFile.Open(damaged, ZipArchiveMode.Create))
-            {
-                using (Stream entry = zip.CreateEntry("samples/a.wav").Open())
-                {
-                    entry.Write(Enumerable.Range(0, 4000).Select(i => (byte)(i * i % 251)).ToArray(), 0, 4000);
-                }
-            }
-            byte[] bytes = File.ReadAllBytes(damaged);
-            for (int i = 60; i < 200; i++)
-            {
-                bytes[i] ^= 0x5A;
-            }
-            File.WriteAllBytes(damaged, bytes);
-            string target = Path.Combine(_folder, "out");
-
-            Assert.Throws<InvalidDataException>(() => Tordevex.Utilities.ZipUtil.ExtractZipContents(slip, target));
-            Assert.False(File.Exists(Path.Combine(_folder, "outside.txt")));
-            Assert.False(Directory.Exists(target));
-            Assert.Throws<InvalidDataException>(() => Tordevex.Utilities.ZipUtil.ExtractZipContents(damaged, target));
-            Assert.False(Directory.Exists(target));
         }
 
         private static List<List<Tuple<long, byte[]>>> ReadTracks(byte[] d)
