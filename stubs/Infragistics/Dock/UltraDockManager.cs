@@ -162,11 +162,12 @@ namespace Infragistics.Win.UltraWinDock
             }
         }
 
-        // The extent in the designer's units, so a layout saved before the form scaled loads at the same place after.
+        // The extent in the designer's units, so a layout saved before the form scaled loads at the same place after
+        // (scaled back as the form's scaling does it, cutting the fraction).
         internal int DesignExtent
         {
             get { return window == null ? Extent : (int)Math.Round(Extent / (Vertical ? window.scale.Width : window.scale.Height)); }
-            set { Extent = window == null ? value : (int)Math.Round(value * (Vertical ? window.scale.Width : window.scale.Height)); }
+            set { Extent = window == null ? value : (int)(value * (Vertical ? window.scale.Width : window.scale.Height)); }
         }
 
         // Puts the panes' controls in tabs of the docking area that holds them (or of a new one).
