@@ -62,6 +62,10 @@ namespace RhythmRascal
                     ImportRows(selectedRows);
 
                 }
+                else
+                {
+                    FormUtil.ShowInfo("No pads were selected, so none were imported.");
+                }
             }
             catch (Exception ex)
             {

@@ -239,7 +239,8 @@ namespace Infragistics.Win.UltraWinGrid
                 column.PropertyDescriptor = null;
             foreach (PropertyDescriptor property in itemProperties)
             {
-                if (typeof(IList).IsAssignableFrom(property.PropertyType))
+                // Mono reports an empty relation list's own IBindingList properties as its items'.
+                if (typeof(IList).IsAssignableFrom(property.PropertyType) || typeof(IList).IsAssignableFrom(property.ComponentType))
                     continue;
                 UltraGridColumn column = band.Columns.Exists(property.Name) ? band.Columns[property.Name] : band.Columns.Add(property.Name);
                 column.PropertyDescriptor = property;
