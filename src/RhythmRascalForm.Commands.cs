@@ -53,8 +53,8 @@ namespace RhythmRascal
                 case "FileSaveAs": _documentManager.SaveAs(); break;
                 case "FileExit": Close(); break;
                 // Edit
-                case "Undo": _undo.Undo(); UpdateStepColumns(); break;
-                case "Redo": _undo.Redo(); UpdateStepColumns(); break;
+                case "Undo": _undo.Undo(); RefreshBindings(); break;
+                case "Redo": _undo.Redo(); RefreshBindings(); break;
                 // Kit
                 case "NewPad": NewPad(); break;
                 case "Play Pad": ForEachPad(PlayPad); break;
@@ -129,7 +129,10 @@ namespace RhythmRascal
                 case "Song Details": _ultraDockManager1.ControlPanes["SongDetailsPane"].Show(); break;
                 // Help
                 case "HelpContent": FormUtil.OpenFileUsingRegisteredApplication(Path.Combine(ApplicationSettings.GetApplicationInstallationFolder(), Path.Combine("help", "RhythmRascal.html"))); break;
-                case "HelpAbout": FormUtil.ShowInfo(ApplicationSettings.ApplicationName + Environment.NewLine + "Version " + ApplicationSettings.AppVersion); break;
+                case "HelpAbout":
+                    FormUtil.ShowInfo(ApplicationSettings.ApplicationName + Environment.NewLine + "Version " + ApplicationSettings.AppVersion + Environment.NewLine +
+                        (_appController.IsUnregisteredUser ? "Unregistered copy" : "Registered to " + ConfigOptions.Username));
+                    break;
                 case "MainWebSite": FormUtil.RunSystemCommand(ConfigurationManager.AppSettings["WebSiteURL"]); break;
                 case "Register":
                     using (RegisterForm register = new RegisterForm())
@@ -145,6 +148,16 @@ namespace RhythmRascal
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// Mono's bindings miss rows changed by code: the editors read the current rows again.
+        /// </summary>
+        private void RefreshBindings()
+        {
+            patternBindingSource.ResetBindings(false);
+            ((CurrencyManager)BindingContext[_dataViewManager, "Song"]).Refresh();
+            UpdateStepColumns();
         }
 
         private bool ToolChecked(string key)

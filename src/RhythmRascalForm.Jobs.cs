@@ -93,6 +93,7 @@ namespace RhythmRascal
             {
                 FormUtil.ShowWarning(ex.Message);
             }
+            patternBindingSource.ResetBindings(false);
             UpdateStepColumns();
         }
 
@@ -140,6 +141,11 @@ namespace RhythmRascal
 
         private void chkUseSongTempo_CheckedChanged(object sender, EventArgs e)
         {
+            if (chkUseSongTempo.Focused)
+            {
+                chkUseSongTempo.DataBindings["Checked"].WriteValue();
+                patternBindingSource.EndEdit();
+            }
             nudPatternTempo.Enabled = !chkUseSongTempo.Checked;
         }
 
@@ -147,6 +153,7 @@ namespace RhythmRascal
         {
             if (txtPatternName.Focused)
             {
+                txtPatternName.DataBindings["Text"].WriteValue();
                 patternBindingSource.EndEdit();
             }
         }

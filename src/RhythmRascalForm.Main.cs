@@ -137,6 +137,17 @@ namespace RhythmRascal
             _ultraToolbarsManager1.Tools["Redo"].SharedProps.Visible = true;
             undo_UndoStatusChanged(false, false);
 
+            // Mono writes a value it has just shown straight back to the row when a binding updates
+            // on every change, so these two are written by their handlers instead.
+            txtPatternName.DataBindings["Text"].DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+            chkUseSongTempo.DataBindings["Checked"].DataSourceUpdateMode = DataSourceUpdateMode.OnValidation;
+            _ds.Song.ColumnChanged += delegate(object sender, DataColumnChangeEventArgs e)
+            {
+                if (e.Column.ColumnName == "Tempo")
+                {
+                    lblSongTempo.DataBindings["Text"].ReadValue();
+                }
+            };
             SetKitColorPicker();
             ultraComboPatternBeatUnit.DataSource = CreateBeatUnitTable();
             ultraComboSongDefaultBeatUnit.DataSource = CreateBeatUnitTable();
@@ -152,6 +163,14 @@ namespace RhythmRascal
             {
                 _ultraToolbarsManager1.SaveAsBinary(stream, true);
                 _defaultToolInfo = stream.ToArray();
+            }
+
+            // Mono takes a binding source's Sort set in the designer only when it is set again.
+            foreach (BindingSource source in new BindingSource[] { padBindingSource, patternBindingSource, songPartBindingSource })
+            {
+                string sort = source.Sort;
+                source.Sort = null;
+                source.Sort = sort;
             }
         }
 

@@ -28,9 +28,7 @@ namespace Tordevex.Sounds
             using (BinaryReader reader = new BinaryReader(File.OpenRead(filename)))
             {
                 Stream stream = reader.BaseStream;
-                string riff = ReadId(reader);
-                reader.ReadInt32();
-                if (riff != "RIFF" || ReadId(reader) != "WAVE")
+                if (stream.Length < 12 || ReadId(reader) != "RIFF" || reader.ReadInt32() < 0 || ReadId(reader) != "WAVE")
                 {
                     throw new InvalidDataException(filename + " is not a WAV file.");
                 }

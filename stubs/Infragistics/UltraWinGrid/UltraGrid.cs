@@ -164,11 +164,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (DataSource == null)
                 return;
+            // The items first: binding on first use fills the box once already.
+            IList<ValueListItem> items = GetItems();
             filling = true;
             try
             {
                 box.Items.Clear();
-                foreach (ValueListItem item in GetItems())
+                foreach (ValueListItem item in items)
                     box.Items.Add(item);
             }
             finally

@@ -573,6 +573,7 @@ namespace Infragistics.Win.UltraWinGrid
                         box.SelectedItem = item;
                 }
                 box.SelectionChangeCommitted += delegate { EndEdit(true); };
+                box.PreviewKeyDown += OnEditPreviewKeyDown;
                 box.KeyDown += OnEditKeyDown;
                 box.Leave += delegate { EndEdit(false); };
                 editControl = box;
@@ -587,6 +588,7 @@ namespace Infragistics.Win.UltraWinGrid
                 box.Bounds = element.Rect;
                 object value = cell.Value;
                 box.Text = initialText ?? (value == null || value == DBNull.Value ? "" : Convert.ToString(value, CultureInfo.CurrentCulture));
+                box.PreviewKeyDown += OnEditPreviewKeyDown;
                 box.KeyDown += OnEditKeyDown;
                 box.Leave += delegate { EndEdit(true); };
                 editControl = box;
@@ -599,6 +601,13 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        // Tab goes to the next cell (Shift+Tab the previous one) rather than to the next control.
+        private void OnEditPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyCode == Keys.Tab && displayLayout.TabNavigation == TabNavigation.NextCell)
+                e.IsInputKey = true;
+        }
+
         private void OnEditKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
@@ -606,6 +615,25 @@ namespace Infragistics.Win.UltraWinGrid
                 EndEdit(e.KeyCode == Keys.Enter);
                 e.Handled = true;
                 e.SuppressKeyPress = true;
+            }
+            else if (e.KeyCode == Keys.Tab && displayLayout.TabNavigation == TabNavigation.NextCell)
+            {
+                UltraGridCell cell = editCell;
+                EndEdit(true);
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+                List<UltraGridColumn> columns = VisibleColumns(cell.Band);
+                for (int i = columns.IndexOf(cell.Column) + (e.Shift ? -1 : 1); i >= 0 && i < columns.Count; i += e.Shift ? -1 : 1)
+                {
+                    UltraGridCell next = cell.Row.Cells[columns[i]];
+                    if (CanEdit(next))
+                    {
+                        activeCell = next;
+                        Invalidate();
+                        BeginEdit(next, null);
+                        break;
+                    }
+                }
             }
         }
 
