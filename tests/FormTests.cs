@@ -189,6 +189,20 @@ namespace RhythmRascal.Tests
         }
 
         [Fact]
+        public void CardViewSwitchesTheKitLayout()
+        {
+            Show();
+            UltraGrid kit = Get<UltraGrid>("kitEditor");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool card = (Infragistics.Win.UltraWinToolbars.StateButtonTool)Get<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>("_ultraToolbarsManager1").Tools["KitCardLayout"];
+            card.Checked = true;
+            Tool("KitCardLayout");
+            Assert.True(kit.DisplayLayout.Bands[0].CardView);
+            card.Checked = false;
+            Tool("KitCardLayout");
+            Assert.False(kit.DisplayLayout.Bands[0].CardView);
+        }
+
+        [Fact]
         public void SavedDefaultKitComesBackWithFileNew()
         {
             Show();
