@@ -199,28 +199,35 @@ namespace RhythmRascal
         /// </summary>
         private T[] SelectedRows<T>(UltraGrid grid, string what) where T : DataRow
         {
-            List<T> rows = new List<T>();
-            foreach (UltraGridRow row in grid.Selected.Rows)
-            {
-                T dataRow = GridUtil.GetDataRowFromRow(row) as T;
-                if (dataRow != null && !Data.Util.RowDeleted(dataRow))
-                {
-                    rows.Add(dataRow);
-                }
-            }
-            if (rows.Count == 0 && grid.ActiveRow != null)
-            {
-                T dataRow = GridUtil.GetDataRowFromRow(grid.ActiveRow) as T;
-                if (dataRow != null && !Data.Util.RowDeleted(dataRow))
-                {
-                    rows.Add(dataRow);
-                }
-            }
+            List<T> rows = RowsOf<T>(grid);
             if (rows.Count == 0)
             {
                 throw new InvalidOperationException("Select a " + what + " first.");
             }
             return rows.ToArray();
+        }
+
+        private static List<T> RowsOf<T>(UltraGrid grid) where T : DataRow
+        {
+            List<T> rows = new List<T>();
+            foreach (UltraGridRow row in grid.Selected.Rows)
+            {
+                AddRow(rows, row);
+            }
+            if (rows.Count == 0)
+            {
+                AddRow(rows, grid.ActiveRow);
+            }
+            return rows;
+        }
+
+        private static void AddRow<T>(List<T> rows, UltraGridRow row) where T : DataRow
+        {
+            T dataRow = GridUtil.GetDataRowFromRow(row) as T;
+            if (dataRow != null && !Data.Util.RowDeleted(dataRow))
+            {
+                rows.Add(dataRow);
+            }
         }
 
         private void ForEachPad(Action<ProjectDataSet.PadRow> action)
@@ -251,17 +258,8 @@ namespace RhythmRascal
         /// </summary>
         private ProjectDataSet.SongPartRow SelectedSongPart()
         {
-            ProjectDataSet.SongPartRow part = null;
-            foreach (UltraGridRow row in songPartsEditor.Selected.Rows)
-            {
-                part = GridUtil.GetDataRowFromRow(row) as ProjectDataSet.SongPartRow;
-                break;
-            }
-            if (part == null && songPartsEditor.ActiveRow != null)
-            {
-                part = GridUtil.GetDataRowFromRow(songPartsEditor.ActiveRow) as ProjectDataSet.SongPartRow;
-            }
-            return part == null || Data.Util.RowDeleted(part) ? null : part;
+            List<ProjectDataSet.SongPartRow> parts = RowsOf<ProjectDataSet.SongPartRow>(songPartsEditor);
+            return parts.Count == 0 ? null : parts[0];
         }
 
         private void SelectPattern(ProjectDataSet.PatternRow pattern)
