@@ -303,23 +303,13 @@ namespace RhythmRascal
             }
         }
 
-        private void PreparePlayback()
-        {
-            ReadOptions();
-            _drummer.Loop = ToolChecked("Loop");
-            _drummer.Metronome = ToolChecked("Metronome");
-            _drummer.CountIn = ToolChecked("Count In");
-        }
-
         private void PlayPattern()
         {
-            PreparePlayback();
             _drummer.PlayPattern(SelectedPattern());
         }
 
         private void PlaySong(ProjectDataSet.SongPartRow fromPart)
         {
-            PreparePlayback();
             _drummer.PlaySong(_dataController.InitializeSong(), fromPart);
         }
 
