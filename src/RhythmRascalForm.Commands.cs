@@ -33,6 +33,8 @@ namespace RhythmRascal
         {
             try
             {
+                // A command is a step of its own, apart from what was typed before it.
+                _undo.Commit();
                 RunTool(e.Tool.Key);
             }
             catch (Exception ex)

@@ -141,7 +141,8 @@ namespace RhythmRascal
 
         private void chkUseSongTempo_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkUseSongTempo.Focused)
+            ProjectDataSet.PatternRow pattern = CurrentPattern;
+            if (chkUseSongTempo.Focused && pattern != null && pattern.UseSongTempo != chkUseSongTempo.Checked)
             {
                 chkUseSongTempo.DataBindings["Checked"].WriteValue();
                 patternBindingSource.EndEdit();
@@ -151,7 +152,9 @@ namespace RhythmRascal
 
         private void txtPatternName_TextChanged(object sender, EventArgs e)
         {
-            if (txtPatternName.Focused)
+            // Only the user's change is written, not a value the binding shows while rows are loaded.
+            ProjectDataSet.PatternRow pattern = CurrentPattern;
+            if (txtPatternName.Focused && pattern != null && pattern.Name != txtPatternName.Text)
             {
                 txtPatternName.DataBindings["Text"].WriteValue();
                 patternBindingSource.EndEdit();

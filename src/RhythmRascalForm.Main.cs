@@ -264,11 +264,13 @@ namespace RhythmRascal
                 converter.CreateBackupFile(filename + ".v1.bak");
                 converter.ConvertProject();
             }
+            ProjectDataSet loaded = new ProjectDataSet();
+            loaded.ReadXml(filename);
             _loading = true;
             try
             {
                 _ds.Clear();
-                _ds.ReadXml(filename);
+                _ds.Merge(loaded);
                 foreach (ProjectDataSet.PadRow pad in _ds.Pad)
                 {
                     _appController.EnsurePadFileHasFullPath(pad, filename);

@@ -50,7 +50,7 @@ namespace RhythmRascal
         }
 
         /// <summary>
-        /// Closes the step being made, if anything changed since the last one.
+        /// Closes the step being made, if the data differs from the last step's.
         /// </summary>
         public void Commit()
         {
@@ -59,9 +59,13 @@ namespace RhythmRascal
                 return;
             }
             _changed = false;
-            _undo.Push(_current);
-            _current = _ds.GetXml();
-            _redo.Clear();
+            string state = _ds.GetXml();
+            if (state != _current)
+            {
+                _undo.Push(_current);
+                _current = state;
+                _redo.Clear();
+            }
             OnUndoStatusChanged();
         }
 
@@ -120,6 +124,14 @@ namespace RhythmRascal
 
         private void Application_Idle(object sender, EventArgs e)
         {
+            // What is typed into one text box is one step, closed when the box is left.
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.ActiveControl is TextBoxBase && form.ActiveControl.Focused)
+                {
+                    return;
+                }
+            }
             Commit();
         }
     }

@@ -112,6 +112,21 @@ namespace RhythmRascal.Tests
         }
 
         [Fact]
+        public void UnreadableFileLeavesTheOpenSongAndItsName()
+        {
+            Show();
+            Ds.Song[0].Description = "my groove";
+            string file = Path.Combine(_folder, "a.rrp");
+            Document.Save(file);
+            string notes = Path.Combine(_folder, "notes.txt");
+            File.WriteAllText(notes, "not a song");
+            Assert.ThrowsAny<System.Xml.XmlException>(() => _form.OpenDocument(notes));
+            Assert.Equal("my groove", Ds.Song[0].Description);
+            Assert.Equal(4, Ds.Pad.Count);
+            Assert.Equal(file, Document.FileName);
+        }
+
+        [Fact]
         public void CommandLineFileOpensBeforeTheWindowShows()
         {
             Show();
@@ -305,6 +320,26 @@ namespace RhythmRascal.Tests
             Ds.Pad[0].Volume = 30;
             undo.Commit();
             Assert.False(undo.CanRedo);
+        }
+
+        [Fact]
+        public void TypedRenameIsOneUndoStepAndAWriteBackKeepsRedo()
+        {
+            Show();
+            UndoManager undo = Get<UndoManager>("_undo");
+            TextBox name = Get<TextBox>("txtPatternName");
+            string old = Ds.Pattern[0].Name;
+            name.Focus();
+            name.Text = old + "V";
+            Application.RaiseIdle(EventArgs.Empty);
+            name.Text = old + "Ve";
+            Application.RaiseIdle(EventArgs.Empty);
+            Assert.Equal(old + "Ve", Ds.Pattern[0].Name);
+            Tool("Undo");
+            Assert.Equal(old, Ds.Pattern[0].Name);
+            Ds.Pattern[0].Name = old;
+            undo.Commit();
+            Assert.True(undo.CanRedo);
         }
 
         [Fact]
