@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Soap;
-using Microsoft.Win32;
 using RhythmRascal.Data;
 using Xunit;
 
@@ -14,18 +13,13 @@ namespace RhythmRascal.Tests
     /// </summary>
     public class DataTests : IDisposable
     {
-        private static readonly string[] ChangedOptions = { "AutoAddPatternsToSong", "SamplePaths" };
-        private readonly object[] _savedOptions = new object[ChangedOptions.Length];
+        private readonly SavedOptions _savedOptions = new SavedOptions("AutoAddPatternsToSong", "SamplePaths");
         private readonly string _folder;
         private readonly ProjectDataSet _ds = new ProjectDataSet();
         private readonly DataController _dc;
 
         public DataTests()
         {
-            for (int i = 0; i < ChangedOptions.Length; i++)
-            {
-                _savedOptions[i] = ConfigOptions.GetValue(ChangedOptions[i]);
-            }
             ConfigOptions.AutoAddPatternsToSong = false;
             ConfigOptions.SamplePaths = "";
             _folder = Path.Combine(Path.GetTempPath(), "RhythmRascalTests." + Guid.NewGuid().ToString("N"));
@@ -36,20 +30,7 @@ namespace RhythmRascal.Tests
 
         public void Dispose()
         {
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\FensaTo.org\RhythmRascal", true))
-            {
-                for (int i = 0; i < ChangedOptions.Length; i++)
-                {
-                    if (_savedOptions[i] == null)
-                    {
-                        key.DeleteValue(ChangedOptions[i], false);
-                    }
-                    else
-                    {
-                        key.SetValue(ChangedOptions[i], _savedOptions[i]);
-                    }
-                }
-            }
+            _savedOptions.Dispose();
             Directory.Delete(_folder, true);
         }
 

@@ -19,10 +19,8 @@ namespace RhythmRascal.Tests
     {
         private readonly RhythmRascalForm _form;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "rr-form-" + Guid.NewGuid().ToString("N"));
-        private readonly LoadKitActions _loadKitAction = ConfigOptions.DefaultLoadKitAction;
-        private readonly bool _autoPlay = ConfigOptions.AutoPlaySongWhenOpened;
-        private readonly bool _autoUpdate = ConfigOptions.AutoUpdateApplication;
-        private readonly bool _autoAdd = ConfigOptions.AutoAddPatternsToSong;
+        private readonly SavedOptions _savedOptions = new SavedOptions(
+            "DefaultLoadKitAction", "AutoPlaySongWhenOpened", "AutoUpdateApplication", "AutoAddPatternsToSong");
 
         public FormTests()
         {
@@ -38,10 +36,7 @@ namespace RhythmRascal.Tests
         public void Dispose()
         {
             _form.Dispose();
-            ConfigOptions.DefaultLoadKitAction = _loadKitAction;
-            ConfigOptions.AutoPlaySongWhenOpened = _autoPlay;
-            ConfigOptions.AutoUpdateApplication = _autoUpdate;
-            ConfigOptions.AutoAddPatternsToSong = _autoAdd;
+            _savedOptions.Dispose();
             File.Delete(Path.Combine(ApplicationSettings.GetUserApplicationDataFolder(), "DefaultKit.xml"));
             Directory.Delete(_folder, true);
         }

@@ -18,35 +18,17 @@ namespace RhythmRascal.Tests
     /// </summary>
     public class HelpTests : IDisposable
     {
-        private static readonly string[] ChangedOptions = { "Username", "RegistrationCode" };
-        private readonly object[] _savedOptions = new object[ChangedOptions.Length];
+        private readonly SavedOptions _savedOptions = new SavedOptions("Username", "RegistrationCode");
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "RhythmRascalHelpTests." + Guid.NewGuid().ToString("N"));
 
         public HelpTests()
         {
-            for (int i = 0; i < ChangedOptions.Length; i++)
-            {
-                _savedOptions[i] = ConfigOptions.GetValue(ChangedOptions[i]);
-            }
             Directory.CreateDirectory(_folder);
         }
 
         public void Dispose()
         {
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\FensaTo.org\RhythmRascal", true))
-            {
-                for (int i = 0; i < ChangedOptions.Length; i++)
-                {
-                    if (_savedOptions[i] == null)
-                    {
-                        key.DeleteValue(ChangedOptions[i], false);
-                    }
-                    else
-                    {
-                        key.SetValue(ChangedOptions[i], _savedOptions[i]);
-                    }
-                }
-            }
+            _savedOptions.Dispose();
             Directory.Delete(_folder, true);
         }
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
-using Microsoft.Win32;
 using Xunit;
 
 namespace RhythmRascal.Tests
@@ -18,24 +17,17 @@ namespace RhythmRascal.Tests
     /// </summary>
     public class OptionsTests : IDisposable
     {
-        private static readonly string[] ChangedOptions =
-        {
+        private readonly SavedOptions _savedOptions = new SavedOptions(
             "ShowTipsAtStartup", "EnableToolTips", "WorkingPath", "TempPath", "AutoAddPatternsToSong",
             "DoubleClickToPlay", "SpacebarToPlayOrStop", "AutoPlaySongWhenOpened", "AutoUpdateApplication",
             "DefaultPadVolume", "MasterMixdownVolume", "MasterPlaybackVolume", "TimingRandomization",
             "VolumeRandomization", "EnableRandomization", "MidiDrumChannel", "DefaultLoadKitAction",
-            "MidiFileFormat", "SamplePaths"
-        };
-        private readonly object[] _savedOptions = new object[ChangedOptions.Length];
+            "MidiFileFormat", "SamplePaths");
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "rr-options-" + Guid.NewGuid().ToString("N"));
         private readonly RhythmRascalForm _form;
 
         public OptionsTests()
         {
-            for (int i = 0; i < ChangedOptions.Length; i++)
-            {
-                _savedOptions[i] = ConfigOptions.GetValue(ChangedOptions[i]);
-            }
             // Values the dialog's controls can show, and a start that opens nothing.
             ConfigOptions.ShowTipsAtStartup = true;
             ConfigOptions.EnableToolTips = true;
@@ -65,20 +57,7 @@ namespace RhythmRascal.Tests
         public void Dispose()
         {
             _form.Dispose();
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\FensaTo.org\RhythmRascal", true))
-            {
-                for (int i = 0; i < ChangedOptions.Length; i++)
-                {
-                    if (_savedOptions[i] == null)
-                    {
-                        key.DeleteValue(ChangedOptions[i], false);
-                    }
-                    else
-                    {
-                        key.SetValue(ChangedOptions[i], _savedOptions[i]);
-                    }
-                }
-            }
+            _savedOptions.Dispose();
             Directory.Delete(_folder, true);
         }
 
