@@ -141,22 +141,25 @@ namespace RhythmRascal
 
         private void chkUseSongTempo_CheckedChanged(object sender, EventArgs e)
         {
-            ProjectDataSet.PatternRow pattern = CurrentPattern;
-            if (chkUseSongTempo.Focused && pattern != null && pattern.UseSongTempo != chkUseSongTempo.Checked)
-            {
-                chkUseSongTempo.DataBindings["Checked"].WriteValue();
-                patternBindingSource.EndEdit();
-            }
+            WriteToPattern(chkUseSongTempo.DataBindings["Checked"], pattern => pattern.UseSongTempo != chkUseSongTempo.Checked);
             nudPatternTempo.Enabled = !chkUseSongTempo.Checked;
         }
 
         private void txtPatternName_TextChanged(object sender, EventArgs e)
         {
-            // Only the user's change is written, not a value the binding shows while rows are loaded.
+            WriteToPattern(txtPatternName.DataBindings["Text"], pattern => pattern.Name != txtPatternName.Text);
+        }
+
+        /// <summary>
+        /// Writes a pattern box's binding when the user changed its value: not a value the binding
+        /// shows, which mono would write back even while rows are loaded.
+        /// </summary>
+        private void WriteToPattern(Binding binding, Func<ProjectDataSet.PatternRow, bool> changed)
+        {
             ProjectDataSet.PatternRow pattern = CurrentPattern;
-            if (txtPatternName.Focused && pattern != null && pattern.Name != txtPatternName.Text)
+            if (binding.Control.Focused && pattern != null && changed(pattern))
             {
-                txtPatternName.DataBindings["Text"].WriteValue();
+                binding.WriteValue();
                 patternBindingSource.EndEdit();
             }
         }
