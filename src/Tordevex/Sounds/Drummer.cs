@@ -80,27 +80,24 @@ namespace Tordevex.Sounds
 
         public void SetMetronomeFirstBeat(string filename)
         {
-            Sound sound = LoadSound(filename);
-            lock (_lock)
-            {
-                if (_firstBeat != null)
-                {
-                    _firstBeat.Buffer.Dispose();
-                }
-                _firstBeat = sound;
-            }
+            ReplaceSound(ref _firstBeat, filename);
         }
 
         public void SetMetronomeOtherBeats(string filename)
         {
-            Sound sound = LoadSound(filename);
+            ReplaceSound(ref _otherBeats, filename);
+        }
+
+        private void ReplaceSound(ref Sound sound, string filename)
+        {
+            Sound loaded = LoadSound(filename);
             lock (_lock)
             {
-                if (_otherBeats != null)
+                if (sound != null)
                 {
-                    _otherBeats.Buffer.Dispose();
+                    sound.Buffer.Dispose();
                 }
-                _otherBeats = sound;
+                sound = loaded;
             }
         }
 
