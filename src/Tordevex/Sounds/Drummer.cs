@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
@@ -354,7 +353,7 @@ namespace Tordevex.Sounds
                 int sampleRate = 0;
                 foreach (ProjectDataSet.PadRow pad in ds.Pad)
                 {
-                    if (pad.RowState == DataRowState.Deleted)
+                    if (Util.RowDeleted(pad))
                     {
                         continue;
                     }
@@ -399,7 +398,7 @@ namespace Tordevex.Sounds
             {
                 try
                 {
-                    if (pad.RowState != DataRowState.Deleted)
+                    if (!Util.RowDeleted(pad))
                     {
                         return WaveFile.Read(SamplePathUtil.GetWaveAbsoluteFilename(pad.Filename), false).SampleRate;
                     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -35,7 +34,7 @@ namespace Tordevex.Sounds
             int volumeRandomization, int timingRandomization)
         {
             ProjectDataSet ds = (ProjectDataSet)song.Table.DataSet;
-            List<ProjectDataSet.PadRow> pads = ds.Pad.Rows.Cast<ProjectDataSet.PadRow>().Where(p => p.RowState != DataRowState.Deleted).ToList();
+            List<ProjectDataSet.PadRow> pads = ds.Pad.Rows.Cast<ProjectDataSet.PadRow>().Where(p => !Util.RowDeleted(p)).ToList();
             if (pads.Count == 0)
             {
                 throw new InvalidOperationException("The drum kit has no pads to mix down.");
