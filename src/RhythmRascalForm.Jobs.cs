@@ -344,7 +344,7 @@ namespace RhythmRascal
         /// <summary>
         /// An empty song or kit is told to the user before a file is asked for.
         /// </summary>
-        private void CheckSongHasHits()
+        private void CheckSongHasPartsAndPads()
         {
             if (_dataController.InitializeSong().GetSongPartRows().Length == 0)
             {
@@ -369,18 +369,23 @@ namespace RhythmRascal
 
         private void Mixdown()
         {
-            CheckSongHasHits();
+            CheckSongHasPartsAndPads();
             string file = AskSaveFile("Wave files (*.wav)|*.wav", "wav");
             if (file != null)
             {
-                Renderer.Mixdown(CurrentSong, file, ConfigOptions.MasterMixdownVolume, ConfigOptions.EnableRandomization,
-                    ConfigOptions.VolumeRandomization, ConfigOptions.TimingRandomization);
+                Mixdown(file);
             }
+        }
+
+        private void Mixdown(string file)
+        {
+            Renderer.Mixdown(CurrentSong, file, ConfigOptions.MasterMixdownVolume, ConfigOptions.EnableRandomization,
+                ConfigOptions.VolumeRandomization, ConfigOptions.TimingRandomization, _appController.IsUnregisteredUser);
         }
 
         private void ExportMidi()
         {
-            CheckSongHasHits();
+            CheckSongHasPartsAndPads();
             string file = AskSaveFile("MIDI files (*.mid)|*.mid", "mid");
             if (file != null)
             {

@@ -338,6 +338,22 @@ namespace RhythmRascal.Tests
         }
 
         [Fact]
+        public void UnregisteredMixdownClicksOnEveryBeatOfASilentSong()
+        {
+            Show();
+            Tool("ClearPatternTracks");
+            Tool("AppendSongPart");
+            string wave = Path.Combine(_folder, "mix.wav");
+            Call("Mixdown", wave);
+            byte[] data = File.ReadAllBytes(wave);
+            int rate = BitConverter.ToInt32(data, 24);
+            Func<int, short> at = frame => BitConverter.ToInt16(data, 44 + frame * 4);
+            int[] loud = Enumerable.Range(0, (data.Length - 44) / 4).Where(i => at(i) != 0).ToArray();
+            Assert.Equal(4 * (int)(0.002 * rate), loud.Length);
+            Assert.All(new[] { 0, rate / 2, rate, rate * 3 / 2 }, beat => Assert.Equal(short.MaxValue, at(beat)));
+        }
+
+        [Fact]
         public void ProjectZipOpensWithItsOwnSamples()
         {
             Show();

@@ -66,7 +66,7 @@ namespace RhythmRascal.Tests
             Part(song, pattern, 1, true, 120, 1);
             string output = Path.Combine(_folder, "mix.wav");
 
-            Renderer.Mixdown(song, output, 100, false, 0, 0);
+            Renderer.Mixdown(song, output, 100, false, 0, 0, false);
 
             byte[] data = File.ReadAllBytes(output);
             Assert.Equal(8000, BitConverter.ToInt32(data, 24));
@@ -85,7 +85,7 @@ namespace RhythmRascal.Tests
         {
             ProjectDataSet.SongRow song = Song(120);
             Pad(Wave("a.wav", 8000, 16, 1), 100, 0, false, 36);
-            Exception error = Assert.Throws<InvalidOperationException>(() => Renderer.Mixdown(song, Path.Combine(_folder, "m.wav"), 100, false, 0, 0));
+            Exception error = Assert.Throws<InvalidOperationException>(() => Renderer.Mixdown(song, Path.Combine(_folder, "m.wav"), 100, false, 0, 0, false));
             Assert.Contains("no parts", error.Message);
         }
 

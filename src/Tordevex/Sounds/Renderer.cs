@@ -11,6 +11,7 @@ namespace Tordevex.Sounds
     public static class Renderer
     {
         private const long MaxSampleFileSize = 10 * 1024 * 1024;
+        private const double ClickSeconds = 0.002;
 
         /// <summary>False for a file larger than 10 MB.</summary>
         public static bool ValidateSampleFileSize(string filename)
@@ -29,9 +30,10 @@ namespace Tordevex.Sounds
         /// Mixes the whole song (its parts in order, each repeated, at its tempo) from the pads' samples,
         /// with the pads' volume, pan and mute, the master volume and, when humanize is set, random
         /// volume and timing, into a 16-bit stereo WAV file at the kit's sample rate (the first used pad's).
+        /// The mixdown of an unregistered copy holds a short full-scale click on every beat of the song.
         /// </summary>
         public static void Mixdown(ProjectDataSet.SongRow song, string outputFile, int masterVolume, bool humanize,
-            int volumeRandomization, int timingRandomization)
+            int volumeRandomization, int timingRandomization, bool unregisteredCopy)
         {
             ProjectDataSet ds = (ProjectDataSet)song.Table.DataSet;
             List<ProjectDataSet.PadRow> pads = ds.Pad.Rows.Cast<ProjectDataSet.PadRow>().Where(p => !Util.RowDeleted(p)).ToList();
@@ -85,6 +87,17 @@ namespace Tordevex.Sounds
                         int index = (int)position;
                         float next = source[Math.Min(index + 1, source.Length - 1)];
                         mix[side][start + i] += (float)(gain * (source[index] + (next - source[index]) * (position - index)));
+                    }
+                }
+            }
+            if (unregisteredCopy)
+            {
+                foreach (SequenceStep beat in steps.Where(s => s.Step % s.Pattern.Divisions == 0))
+                {
+                    long start = (long)Math.Round(beat.Time * sampleRate);
+                    for (long i = start; i < Math.Min(frames, start + (long)(ClickSeconds * sampleRate)); i++)
+                    {
+                        mix[0][i] = mix[1][i] = 1;
                     }
                 }
             }
