@@ -123,6 +123,10 @@ namespace RhythmRascal
             _appController.SetMetronome(_drummer);
             _drummer.PositionChanged += drummer_PositionChanged;
             _drummer.PlaybackStopped += drummer_PlaybackStopped;
+            _drummer.Loop = ToolChecked("Loop");
+            _drummer.Metronome = ToolChecked("Metronome");
+            _drummer.CountIn = ToolChecked("Count In");
+            ReadOptions();
 
             _documentManager.SaveDocument += documentManager_SaveDocument;
             foreach (DataTable table in _ds.Tables)
@@ -354,7 +358,6 @@ namespace RhythmRascal
         private void RhythmRascalForm_Load(object sender, EventArgs e)
         {
             FormUtil.LoadFormPositionAndSize(this);
-            ReadOptions();
             if (_ds.Song.Count == 0)
             {
                 _documentManager.New();

@@ -338,6 +338,21 @@ namespace RhythmRascal.Tests
         }
 
         [Fact]
+        public void LoopShownPressedAtStartLoopsThePlayback()
+        {
+            Show();
+            Ds.Song[0].Tempo = 480;
+            Tordevex.Sounds.Drummer drummer = Get<Tordevex.Sounds.Drummer>("_drummer");
+            using (System.Threading.ManualResetEvent secondPass = new System.Threading.ManualResetEvent(false))
+            {
+                drummer.PositionChanged += (sender, e) => { if (e.Repeat == 2) secondPass.Set(); };
+                Tool("Play");
+                Assert.True(secondPass.WaitOne(3000));
+                Tool("Stop");
+            }
+        }
+
+        [Fact]
         public void UnregisteredMixdownClicksOnEveryBeatOfASilentSong()
         {
             Show();

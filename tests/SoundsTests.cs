@@ -30,25 +30,28 @@ namespace RhythmRascal.Tests
         [Fact]
         public void SequencerFollowsTempoRepeatsAndDivisions()
         {
-            ProjectDataSet.SongRow song = Song(120);
+            ProjectDataSet.SongRow song = Song(240);
             ProjectDataSet.PadRow pad = Pad("a.wav", 100, 0, false, 36);
             ProjectDataSet.PatternRow pattern = Pattern(60, false, 2, 2, 4);
+            ProjectDataSet.PatternRow other = Pattern(30, true, 1, 2, 4);
             Track(pattern, pad, 1);
             Part(song, pattern, 2, true, 30, 1);
-            ProjectDataSet.SongPartRow last = Part(song, pattern, 1, false, 240, 2);
+            ProjectDataSet.SongPartRow last = Part(song, other, 1, false, 60, 2);
+            // A part plays at its pattern's tempo as it is now, not the tempo copied into the part.
+            pattern["PatternTempo"] = 120;
 
             List<SequenceStep> steps = Sequencer.BuildSong(song, null);
-            Assert.Equal(12, steps.Count);
-            Assert.Equal(new[] { 0, 0.25, 0.5, 0.75, 1, 1.25, 1.5, 1.75, 2, 2.125, 2.25, 2.375 }, steps.Select(s => s.Time));
-            Assert.Equal(2.5, Sequencer.GetEnd(steps));
-            Assert.Equal(new[] { 1, 1, 1, 1, 2, 2, 2, 2, 1, 1, 1, 1 }, steps.Select(s => s.Repeat));
+            Assert.Equal(10, steps.Count);
+            Assert.Equal(new[] { 0, 0.25, 0.5, 0.75, 1, 1.25, 1.5, 1.75, 2, 2.125 }, steps.Select(s => s.Time));
+            Assert.Equal(2.25, Sequencer.GetEnd(steps));
+            Assert.Equal(new[] { 1, 1, 1, 1, 2, 2, 2, 2, 1, 1 }, steps.Select(s => s.Repeat));
             Assert.Equal(new[] { 1, 1, 2, 2 }, steps.Take(4).Select(s => s.Beat));
-            Assert.Equal(new[] { 1, 5, 9 }, Enumerable.Range(0, 12).Where(i => steps[i].Pads.Contains(pad)));
+            Assert.Equal(new[] { 1, 5 }, Enumerable.Range(0, 10).Where(i => steps[i].Pads.Contains(pad)));
 
-            Assert.Equal(4, Sequencer.BuildSong(song, last).Count);
-            Assert.Equal(0.5, Sequencer.BuildPattern(pattern, 1)[1].Time);
-            pattern["UseSongTempo"] = true;
+            Assert.Equal(2, Sequencer.BuildSong(song, last).Count);
             Assert.Equal(0.25, Sequencer.BuildPattern(pattern, 1)[1].Time);
+            pattern["UseSongTempo"] = true;
+            Assert.Equal(0.125, Sequencer.BuildPattern(pattern, 1)[1].Time);
         }
 
         [Fact]

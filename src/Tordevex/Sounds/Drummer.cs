@@ -245,8 +245,11 @@ namespace Tordevex.Sounds
                         cue.Value();
                     }
                     start += Sequencer.GetEnd(steps);
+                    if (!WaitUntil(session, clock, start))
+                    {
+                        return;
+                    }
                 }
-                WaitUntil(session, clock, start);
             }
             catch (Exception ex)
             {

@@ -46,11 +46,6 @@ namespace Tordevex.Sounds
             return pattern.UseSongTempo && ds.Song.Count > 0 ? ds.Song[0].Tempo : pattern.PatternTempo;
         }
 
-        public static double GetPartTempo(ProjectDataSet.SongRow song, ProjectDataSet.SongPartRow part)
-        {
-            return part.UseSongTempo ? song.Tempo : part.Tempo;
-        }
-
         public static int GetBeatUnit(ProjectDataSet.PatternRow pattern)
         {
             return pattern.IsBeatUnitNull() ? 4 : pattern.BeatUnit;
@@ -68,7 +63,7 @@ namespace Tordevex.Sounds
             return steps;
         }
 
-        /// <summary>The song's parts in SortOrder from fromPart (null: the first), each played Repeats times.</summary>
+        /// <summary>The song's parts in SortOrder from fromPart (null: the first), each played Repeats times at its pattern's tempo.</summary>
         public static List<SequenceStep> BuildSong(ProjectDataSet.SongRow song, ProjectDataSet.SongPartRow fromPart)
         {
             List<SequenceStep> steps = new List<SequenceStep>();
@@ -83,7 +78,7 @@ namespace Tordevex.Sounds
                 }
                 for (int repeat = 1; repeat <= part.Repeats; repeat++)
                 {
-                    time = AddPattern(steps, part.PatternRow, GetPartTempo(song, part), part, repeat, time);
+                    time = AddPattern(steps, part.PatternRow, GetPatternTempo(part.PatternRow), part, repeat, time);
                 }
             }
             return steps;
