@@ -270,7 +270,13 @@ namespace RhythmRascal
             {
                 GridUtil.SelectGridRow(patternEditor, pattern);
                 int position = patternBindingSource.Find("ID", pattern.ID);
-                if (position >= 0)
+                if (position >= 0 && position == patternBindingSource.Position)
+                {
+                    // Already current, as a new pattern is in an empty list: nothing moves, so the views are refreshed.
+                    patternBindingSource.ResetBindings(false);
+                    UpdateStepColumns();
+                }
+                else if (position >= 0)
                 {
                     patternBindingSource.Position = position;
                 }

@@ -224,6 +224,38 @@ namespace RhythmRascal.Tests
         }
 
         [Fact]
+        public void KitLoadsFromASongWhoseSamplesAreNamedBesideIt()
+        {
+            Show();
+            Directory.CreateDirectory(Path.Combine(_folder, "mysamples"));
+            File.Copy(Sample("Snare.wav"), Path.Combine(_folder, "mysamples", "MySnare.wav"));
+            ProjectDataSet song = (ProjectDataSet)Ds.Copy();
+            song.Pad[0].Name = "My Snare";
+            song.Pad[0].Filename = Path.Combine("mysamples", "MySnare.wav");
+            string file = Path.Combine(_folder, "kit.rrp");
+            song.WriteXml(file);
+
+            // What ImportKitForm.InitAndShow does once the user has picked the song; an error box is closed.
+            using (Timer closeBoxes = new Timer { Interval = 200, Enabled = true })
+            using (ImportKitForm import = new ImportKitForm())
+            {
+                closeBoxes.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+                Func<string, FieldInfo> field = name => typeof(ImportKitForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                field("_controller").SetValue(import, Get<ApplicationController>("_appController"));
+                field("_songFileName").SetValue(import, file);
+                ((ProjectDataSet)field("_ds").GetValue(import)).ReadXml(file);
+                import.Show();
+                Application.DoEvents();
+                foreach (string button in new[] { "btnSelectAll_Click", "btnOk_Click" })
+                {
+                    typeof(ImportKitForm).GetMethod(button, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(import, new object[] { null, EventArgs.Empty });
+                }
+            }
+            Assert.Equal(5, Ds.Pad.Count);
+            Assert.Equal(Path.Combine(_folder, "mysamples", "MySnare.wav"), Ds.Pad.Cast<ProjectDataSet.PadRow>().Single(p => p.Name == "My Snare").Filename);
+        }
+
+        [Fact]
         public void PatternCommandsMakeAndCopyPatterns()
         {
             Show();
@@ -238,6 +270,20 @@ namespace RhythmRascal.Tests
             Assert.Equal(8, current.Divisions);
             Tool("Delete Pattern");
             Assert.Equal(3, Ds.Pattern.Count);
+        }
+
+        [Fact]
+        public void NewPatternInAnEmptyListShowsItsStepGrid()
+        {
+            Show();
+            Tool("Delete Pattern");
+            Tool("NewPattern");
+            ProjectDataSet.PatternRow pattern = Ds.Pattern.Cast<ProjectDataSet.PatternRow>().Single(p => !Data.Util.RowDeleted(p));
+            UltraGrid grid = Get<UltraGrid>("ultraGridTrack");
+            Assert.Equal(4, grid.Rows.Count);
+            Assert.False(grid.DisplayLayout.Bands[0].Columns["step15"].Hidden);
+            grid.Rows[0].Cells["step01"].Value = true;
+            Assert.True((bool)pattern.GetTrackRows()[0]["step01"]);
         }
 
         [Fact]

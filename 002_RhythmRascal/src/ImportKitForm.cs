@@ -93,6 +93,10 @@ namespace RhythmRascal
             {
 
                 ProjectDataSet.PadRow padRow = grdPad.GetDataRowFromRow(row) as ProjectDataSet.PadRow;
+                if (padRow != null)
+                {
+                    _controller.EnsurePadFileHasFullPath(padRow, _songFileName);
+                }
 
                 // Rows that aren't pad rows, and pads whose sample file fails validation, are
                 // skipped without notice.

@@ -187,7 +187,7 @@ namespace Infragistics.Win.UltraWinDock
             window.Dock = DockedLocation == DockedLocation.DockedLeft ? DockStyle.Left : DockedLocation == DockedLocation.DockedRight ? DockStyle.Right
                 : DockedLocation == DockedLocation.DockedTop ? DockStyle.Top : DockStyle.Bottom;
             tabs = new TabControl { Dock = DockStyle.Fill, Alignment = TabAlignment.Bottom, ShowToolTips = true };
-            tabs.SelectedIndexChanged += delegate { ShowCaption(); };
+            tabs.SelectedIndexChanged += delegate { ShowSelected(); };
             Panel captionBar = new Panel { Dock = DockStyle.Top, Height = 18, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText };
             caption = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
             Label close = new Label { Dock = DockStyle.Right, Width = 18, Text = "x", TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand };
@@ -266,17 +266,21 @@ namespace Infragistics.Win.UltraWinDock
             TabPage selected = tabs.SelectedTab;
             tabs.SelectedIndex = -1;
             tabs.SelectedTab = selected;
-            ShowCaption();
+            ShowSelected();
         }
 
         internal void Select(DockableControlPane pane)
         {
             tabs.SelectedTab = pane.page;
-            ShowCaption();
+            ShowSelected();
         }
 
-        private void ShowCaption()
+        // Shows the selected pane's page, and no other that mono left shown when pages were inserted (TabPage hides
+        // Visible), and its caption.
+        private void ShowSelected()
         {
+            foreach (TabPage page in tabs.TabPages)
+                ((Control)page).Visible = page == tabs.SelectedTab;
             caption.Text = tabs.SelectedTab != null ? ((DockableControlPane)tabs.SelectedTab.Tag).Text : "";
         }
 
@@ -288,7 +292,7 @@ namespace Infragistics.Win.UltraWinDock
                 if (tabs != null && value >= 0 && value < tabs.TabCount)
                 {
                     tabs.SelectedIndex = value;
-                    ShowCaption();
+                    ShowSelected();
                 }
             }
         }

@@ -100,8 +100,11 @@ namespace Infragistics.Win.UltraWinEditors
             Step(-1);
         }
 
+        // A spin button click focuses the editor first, as the user works in it.
         private void Step(decimal delta)
         {
+            if (!ContainsFocus)
+                Focus();
             if (UserEdit)
                 ValidateEditText();
             Value = (value == null ? 0m : (decimal)value) + delta;
@@ -124,6 +127,19 @@ namespace Infragistics.Win.UltraWinEditors
             else if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed))
                 Value = typed;
             UpdateEditText();
+        }
+
+        // The value follows the text as it is typed, while the text is a number within MinValue..MaxValue.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            decimal typed;
+            if (UserEdit && decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed)
+                && typed >= Convert.ToDecimal(minValue) && typed <= Convert.ToDecimal(maxValue) && !Equals(typed, value))
+            {
+                value = typed;
+                OnValueChanged(this, EventArgs.Empty);
+            }
         }
 
         protected override void OnLeave(EventArgs e)
