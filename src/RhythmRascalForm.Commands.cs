@@ -157,8 +157,16 @@ namespace RhythmRascal
         /// </summary>
         private void RefreshBindings()
         {
-            patternBindingSource.ResetBindings(false);
+            ShowCurrentPattern();
             ((CurrencyManager)BindingContext[_dataViewManager, "Song"]).Refresh();
+        }
+
+        /// <summary>
+        /// The pattern's editors and step columns show the current pattern's row as it is now.
+        /// </summary>
+        private void ShowCurrentPattern()
+        {
+            patternBindingSource.ResetBindings(false);
             UpdateStepColumns();
         }
 
@@ -273,8 +281,7 @@ namespace RhythmRascal
                 if (position >= 0 && position == patternBindingSource.Position)
                 {
                     // Already current, as a new pattern is in an empty list: nothing moves, so the views are refreshed.
-                    patternBindingSource.ResetBindings(false);
-                    UpdateStepColumns();
+                    ShowCurrentPattern();
                 }
                 else if (position >= 0)
                 {

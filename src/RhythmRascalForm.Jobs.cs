@@ -93,8 +93,7 @@ namespace RhythmRascal
             {
                 FormUtil.ShowWarning(ex.Message);
             }
-            patternBindingSource.ResetBindings(false);
-            UpdateStepColumns();
+            ShowCurrentPattern();
         }
 
         private void LoadPatternsFromSong()

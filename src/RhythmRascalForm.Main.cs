@@ -123,9 +123,11 @@ namespace RhythmRascal
             _appController.SetMetronome(_drummer);
             _drummer.PositionChanged += drummer_PositionChanged;
             _drummer.PlaybackStopped += drummer_PlaybackStopped;
-            _drummer.Loop = ToolChecked("Loop");
-            _drummer.Metronome = ToolChecked("Metronome");
-            _drummer.CountIn = ToolChecked("Count In");
+            // The drummer starts as the state tools show, the way clicking them sets it.
+            foreach (string stateTool in new string[] { "Loop", "Metronome", "Count In" })
+            {
+                RunTool(stateTool);
+            }
             ReadOptions();
 
             _documentManager.SaveDocument += documentManager_SaveDocument;

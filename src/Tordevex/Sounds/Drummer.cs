@@ -215,7 +215,7 @@ namespace Tordevex.Sounds
                     foreach (SequenceStep step in steps)
                     {
                         cues.Add(new KeyValuePair<double, Action>(start + step.Time, () => Position(session, step)));
-                        if (step.Step % step.Pattern.Divisions == 0)
+                        if (step.StartsBeat)
                         {
                             bool firstBeat = step.Beat == 1;
                             cues.Add(new KeyValuePair<double, Action>(start + step.Time, () => Click(session, firstBeat, false)));

@@ -92,7 +92,7 @@ namespace Tordevex.Sounds
             }
             if (unregisteredCopy)
             {
-                foreach (SequenceStep beat in steps.Where(s => s.Step % s.Pattern.Divisions == 0))
+                foreach (SequenceStep beat in steps.Where(s => s.StartsBeat))
                 {
                     long start = (long)Math.Round(beat.Time * sampleRate);
                     for (long i = start; i < Math.Min(frames, start + (long)(ClickSeconds * sampleRate)); i++)

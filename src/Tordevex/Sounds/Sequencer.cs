@@ -19,6 +19,11 @@ namespace Tordevex.Sounds
         public int Repeat;
         public int Beat;
         public int Step;
+
+        public bool StartsBeat
+        {
+            get { return Step % Pattern.Divisions == 0; }
+        }
         public List<ProjectDataSet.PadRow> Pads = new List<ProjectDataSet.PadRow>();
     }
 
