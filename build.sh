@@ -10,8 +10,15 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 results=build/test-results.xml
 rm -f $results
 set +e
-xvfb-run -a mono "$runner" build/bin/RhythmRascal.Tests/RhythmRascal.Tests.dll -noshadow -parallel none -xml $results
-code=$?
+# Mono now and then hangs unloading the test domain after the last test; such a run is killed
+# after 10 minutes and run once more.
+for attempt in 1 2; do
+    xvfb-run -a timeout -k 10 600 mono "$runner" build/bin/RhythmRascal.Tests/RhythmRascal.Tests.dll -noshadow -parallel none -xml $results
+    code=$?
+    [ $code -eq 124 ] || [ $code -eq 137 ] || break
+    echo "The test runner hung; running the tests again."
+    rm -f $results
+done
 set -e
 if [ ! -f $results ]; then
     echo "0 passed, 1 failed"
