@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using RhythmRascal.Data;
 using Xunit;
@@ -271,6 +272,13 @@ namespace RhythmRascal.Tests
             ProjectDataSet.TrackRow track = Assert.Single(converted.Pattern[0].GetTrackRows());
             Assert.Equal("Kick", track.PadRow.Name);
             Assert.True((bool)track[2 + 4]);
+
+            // A SOAP file of any other data set is refused before it is built.
+            using (FileStream stream = File.Create(file))
+            {
+                new SoapFormatter().Serialize(stream, new DataSet("Old Song"));
+            }
+            Assert.Throws<SerializationException>(() => new ProjectConverterToVersion2(file, file, "2.0.0.0").ConvertProject());
         }
     }
 }

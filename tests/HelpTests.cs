@@ -2,8 +2,10 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using Microsoft.Win32;
 using RhythmRascal.Data;
 using RhythmRascal.Data.UpdateWebService;
@@ -74,6 +76,23 @@ namespace RhythmRascal.Tests
 
             Assert.Equal("first", File.ReadAllText(Path.Combine(target, "a.txt")));
             Assert.Equal("second", File.ReadAllText(Path.Combine(target, "sub", "b.txt")));
+        }
+
+        [Fact]
+        public void SystemCommandRunsAProgramWithItsArguments()
+        {
+            string file = Path.Combine(_folder, "ran");
+            // An error box, shown when the line is taken for one file name, is closed.
+            using (Timer closeBoxes = new Timer { Interval = 200, Enabled = true })
+            {
+                closeBoxes.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+                FormUtil.RunSystemCommand("touch " + file);
+            }
+            for (int wait = 0; wait < 50 && !File.Exists(file); wait++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            Assert.True(File.Exists(file));
         }
 
         [Fact]

@@ -646,7 +646,7 @@ namespace RhythmRascal
             }
             if (test.IndexOf("close") >= 0)
             {
-                return 44;
+                return 42;
             }
             return 56;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.IO;
 using Microsoft.Win32;
 using System.Drawing.Imaging;
 using Infragistics.Win;
@@ -80,8 +81,16 @@ namespace RhythmRascal
         {
             try
             {
-                // The whole string goes to the shell as one file name.
-                Process.Start(commandLine);
+                // A line naming an existing file goes to the shell as it is; else its first word,
+                // or its quoted start, is the program and the rest its arguments.
+                string fileName = commandLine, arguments = string.Empty;
+                int end = commandLine.StartsWith("\"") ? commandLine.IndexOf('"', 1) : commandLine.IndexOf(' ');
+                if (!File.Exists(commandLine) && end > 0)
+                {
+                    fileName = commandLine.Substring(0, end).Trim('"');
+                    arguments = commandLine.Substring(end + 1).Trim();
+                }
+                Process.Start(fileName, arguments);
             }
             catch (Exception ex)
             {

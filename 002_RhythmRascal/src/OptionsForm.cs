@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -284,14 +285,13 @@ namespace RhythmRascal
 
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Rejects a folder equal to, or beneath, any path SamplePathUtil already returns.
-                // This is a plain string prefix test, e.g. "C:\Samples\Kicks" matches
-                // "C:\Samples". The check does not look at entries added to lstSamplePaths but not
-                // yet applied.
+                // Rejects a folder equal to, or beneath, any path SamplePathUtil already returns,
+                // e.g. "C:\Samples\Kicks" matches "C:\Samples" but "C:\Samples2" does not. The
+                // check does not look at entries added to lstSamplePaths but not yet applied.
                 List<string> sampleSearchPaths = SamplePathUtil.GetSamplePaths();
                 foreach (String p in sampleSearchPaths)
                 {
-                    if (folderBrowserDialog1.SelectedPath.StartsWith(p))                    
+                    if ((folderBrowserDialog1.SelectedPath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar).StartsWith(p.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar))                    
                     {                        
                         FormUtil.ShowInfo("The folder you selected is already in the search list. You do not need to add this one.");
                         return;

@@ -83,8 +83,11 @@ namespace RhythmRascal.Controls
                 displayColor = System.Drawing.SystemColors.Control;
             }
             Rectangle hitRect = new Rectangle(x, y, w, h);
-            g.FillRectangle(new SolidBrush(displayColor), hitRect);
-            g.DrawRectangle(new Pen(Color.Black), hitRect);
+            using (SolidBrush brush = new SolidBrush(displayColor))
+            {
+                g.FillRectangle(brush, hitRect);
+            }
+            g.DrawRectangle(Pens.Black, hitRect);
             // Returning true reports the drawing as handled.
             return true;
         }
@@ -206,11 +209,10 @@ namespace RhythmRascal.Controls
                     Accent cur = TordevexHitEditorOwner.AccentLevel;
                     // Sets the next accent and raises ValueChanged.
                     TordevexHitEditorOwner.AccentLevel = (Accent)(cur + 1);
-                    int curInt = (int)cur;
+                    int curInt = (int)cur + 1;
                     int deltaInt = curInt % maxInt;
-                    // Reassigns the previous value, which undoes the step above. The modulo by
-                    // 1000 changes nothing for values below 1000, and a second ValueChanged is
-                    // raised.
+                    // Reassigns the next value, wrapped at 1000; below 1000 it is the level just
+                    // set, so no second ValueChanged is raised.
                     TordevexHitEditorOwner.Value = (Accent)deltaInt;
                     result = true;
                 }

@@ -3,6 +3,7 @@ using System.Text;
 using System.IO;
 using System.Data;
 using System.Xml;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 
 namespace RhythmRascal.Data
@@ -37,6 +38,7 @@ namespace RhythmRascal.Data
             reader.Close();
 
             SoapFormatter formatter = new SoapFormatter();
+            formatter.Binder = new ProjectBinder();
 
             byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xml);
             MemoryStream stream = new MemoryStream(byteArray);
@@ -68,6 +70,19 @@ namespace RhythmRascal.Data
             {
                 XmlDataDocument doc = new XmlDataDocument(ds);
                 doc.Save(_filename);
+            }
+        }
+
+        // Lets the file build the project data set and the version it holds, and no other type.
+        private class ProjectBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(ProjectDataSet).FullName)
+                    return typeof(ProjectDataSet);
+                if (typeName == typeof(Version).FullName)
+                    return typeof(Version);
+                throw new SerializationException("A project file does not hold " + typeName);
             }
         }
     }
