@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -291,7 +290,7 @@ namespace RhythmRascal
                 List<string> sampleSearchPaths = SamplePathUtil.GetSamplePaths();
                 foreach (String p in sampleSearchPaths)
                 {
-                    if ((folderBrowserDialog1.SelectedPath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar).StartsWith(p.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar))                    
+                    if (SamplePathUtil.AsFolder(folderBrowserDialog1.SelectedPath).StartsWith(SamplePathUtil.AsFolder(p)))                    
                     {                        
                         FormUtil.ShowInfo("The folder you selected is already in the search list. You do not need to add this one.");
                         return;

@@ -24,13 +24,22 @@ namespace RhythmRascal.Data
         }
 
         /// <summary>
+        /// The path with one separator at its end, so that a prefix test matches only the folder
+        /// itself and what lies beneath it.
+        /// </summary>
+        public static string AsFolder(string path)
+        {
+            return path.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+        }
+
+        /// <summary>
         /// The name relative to the first sample folder that holds it, else the name unchanged.
         /// </summary>
         public static string GetWaveFileRelativeFilename(string fullName)
         {
             foreach (string path in GetSamplePaths())
             {
-                string folder = path.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                string folder = AsFolder(path);
                 if (fullName.StartsWith(folder, StringComparison.OrdinalIgnoreCase))
                 {
                     return fullName.Substring(folder.Length);
