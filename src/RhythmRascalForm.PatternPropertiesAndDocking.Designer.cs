@@ -22,7 +22,7 @@ namespace RhythmRascal
 		/// Designer-generated layout step; the pad drop-down stays hidden and read-only, showing
 		/// Name for ID, and each pane's GUIDs must match its dock area's.
 		/// </summary>
-		void InitializeComponentPart5()
+		void InitializePatternPropertiesAndDocking()
 		{
 			Infragistics.Win.Appearance appearance132 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance133 = new Infragistics.Win.Appearance();

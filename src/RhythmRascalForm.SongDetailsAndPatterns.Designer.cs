@@ -4,7 +4,7 @@ namespace RhythmRascal
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart4()
+        private void InitializeSongDetailsAndPatterns()
         {
             Infragistics.Win.Appearance appearance84 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance85 = new Infragistics.Win.Appearance();

@@ -27,7 +27,7 @@ namespace RhythmRascal
     {
 
         #region Code inserted from initializecomponent in form code
-        private void InitializeComponentPart6()
+        private void InitializeToolbarsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RhythmRascalForm));
             Infragistics.Win.UltraWinToolbars.UltraToolbar ultraToolbar1 = new Infragistics.Win.UltraWinToolbars.UltraToolbar("MainMenu");

@@ -2,7 +2,7 @@ namespace RhythmRascal
 {
     partial class RhythmRascalForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeKitEditorLayouts()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RhythmRascalForm));
             Infragistics.Win.UltraWinGrid.UltraGridLayout ultraGridLayout1 = new Infragistics.Win.UltraWinGrid.UltraGridLayout("gridview");

@@ -21,8 +21,8 @@ namespace RhythmRascal
     {
         /// <summary>
         /// Builds the controls and grid layouts while layout is suspended, then continues in the
-        /// InitializeComponentPart methods. The hidden pattern drop-down shows the pattern Name for
-        /// the song part's fkPatternID, matched on ID.
+        /// Initialize methods of the other designer files. The hidden pattern drop-down shows the
+        /// pattern Name for the song part's fkPatternID, matched on ID.
         /// </summary>
         private void InitializeComponent()
         {
@@ -775,11 +775,11 @@ namespace RhythmRascal
             Appearance13.BackColor2 = System.Drawing.SystemColors.AppWorkspace;
             Appearance13.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
             this.kitEditor.DisplayLayout.Appearance = Appearance13;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeKitEditor();
+            this.InitializeKitEditorLayouts();
+            this.InitializeSongDetailsAndPatterns();
+            this.InitializePatternPropertiesAndDocking();
+            this.InitializeToolbarsAndForm();
         }
 
     }
