@@ -145,10 +145,10 @@ namespace RhythmRascal
         {
             // GetFullPath resolves a relative name against the process's current directory, not
             // against the song file's folder.
-            string fileToCopy =  System.IO.Path.GetFullPath(padRow.Filename);
-            if (padRow.Filename != fileToCopy)
+            string fullPath =  System.IO.Path.GetFullPath(padRow.Filename);
+            if (padRow.Filename != fullPath)
             {
-                padRow.Filename = fileToCopy;
+                padRow.Filename = fullPath;
             }
         }
 
@@ -381,8 +381,7 @@ namespace RhythmRascal
             {
                 for (int i = 0; i < 64; i++)
                 {
-                    int myIndex = i + 4;
-                    track[myIndex] = false;
+                    track[i + 4] = false;
                 }
             }
         }
@@ -411,8 +410,7 @@ namespace RhythmRascal
         {
             for (int i = 0; i < 64; i++)
             {
-                int myIndex = i + 4;
-                track[myIndex] = true;
+                track[i + 4] = true;
             }
         }
 
@@ -420,8 +418,7 @@ namespace RhythmRascal
         {
             for (int i = 0; i < 64; i++)
             {
-                int myIndex = i + 4;
-                track[myIndex] = false;
+                track[i + 4] = false;
             }
         }
 
@@ -430,10 +427,9 @@ namespace RhythmRascal
             int division = track.PatternRow.Divisions;
             for (int i = 0; i < 64; i++)
             {
-                int myIndex = i + 4;
                 // Marks the first step of each beat. For example, with 4 divisions, steps 0, 4, 8
                 // and so on are set and all others are cleared.
-                track[myIndex] = i % division == 0;
+                track[i + 4] = i % division == 0;
             }
         }
 
@@ -456,7 +452,7 @@ namespace RhythmRascal
             return track;
         }
 
-        public void MultiplePatternDivisions(ProjectDataSet.PatternRow pattern, int multiplier)
+        public void MultiplyPatternDivisions(ProjectDataSet.PatternRow pattern, int multiplier)
         {
             // The pattern must still fit the 64 step columns after scaling. For example, 4 beats
             // with 4 divisions and multiplier 4 gives 64 and is allowed, but multiplier 5 gives 80
@@ -630,21 +626,21 @@ namespace RhythmRascal
 
         public int GetDefaultMidiNote(string padName)
         {
-            string test = padName.ToLower();
+            string lowerName = padName.ToLower();
             // Pad names are sometimes capitalized with numbers after them, so these checks are cleaner
-            if (test.IndexOf("bass") >= 0)
+            if (lowerName.IndexOf("bass") >= 0)
             {
                 return 36;
             }
-            if (test.IndexOf("snare") >= 0)
+            if (lowerName.IndexOf("snare") >= 0)
             {
                 return 38;
             }
-            if (test.IndexOf("open") >= 0)
+            if (lowerName.IndexOf("open") >= 0)
             {
                 return 46;
             }
-            if (test.IndexOf("close") >= 0)
+            if (lowerName.IndexOf("close") >= 0)
             {
                 return 42;
             }

@@ -38,7 +38,7 @@ namespace RhythmRascal
 
         #endregion Constructors 
 
-        #region Methods (15) 
+        #region Methods (16) 
 
         // Public Methods (1) 
 
@@ -49,7 +49,7 @@ namespace RhythmRascal
             _applicationForm = applicationForm;
         }
 
-        // Private Methods (14) 
+        // Private Methods (15) 
 
         private void ApplyOptions()
         {

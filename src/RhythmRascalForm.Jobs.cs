@@ -87,7 +87,7 @@ namespace RhythmRascal
         {
             try
             {
-                _dataController.MultiplePatternDivisions(SelectedPattern(), multiplier);
+                _dataController.MultiplyPatternDivisions(SelectedPattern(), multiplier);
             }
             catch (ArgumentException ex)
             {

@@ -127,7 +127,7 @@ namespace RhythmRascal.Tests
             _dc.SelectHit(pattern, pad, 1);
             _dc.SelectHit(pattern, pad, 3);
 
-            _dc.MultiplePatternDivisions(pattern, 2);
+            _dc.MultiplyPatternDivisions(pattern, 2);
 
             ProjectDataSet.TrackRow track = pattern.GetTrackRows()[0];
             Assert.Equal(8, pattern.Divisions);
@@ -142,7 +142,7 @@ namespace RhythmRascal.Tests
         {
             ProjectDataSet.PatternRow pattern = _dc.CreateNewPattern(_dc.CurrentSong);
 
-            Assert.Throws<ArgumentException>(() => _dc.MultiplePatternDivisions(pattern, 5));
+            Assert.Throws<ArgumentException>(() => _dc.MultiplyPatternDivisions(pattern, 5));
             Assert.Equal(4, pattern.Divisions);
         }
 

@@ -98,11 +98,11 @@ namespace RhythmRascal.Controls
 
             // Only Checked lights the lamp; Unchecked and Indeterminate both draw in
             // UncheckedColor.
-            CheckState ribVal = this.GetCheckState();
+            CheckState checkState = this.GetCheckState();
 
             // Always passes enabled as true, so the grey disabled outline branch in PaintLed is
             // never reached from here.
-            PaintLed(true, ribVal == CheckState.Checked, rectValue, g);
+            PaintLed(true, checkState == CheckState.Checked, rectValue, g);
         }
 
         #region BeforePaintLed event
@@ -164,10 +164,10 @@ namespace RhythmRascal.Controls
                     {
                         SolidBrush fillBrushBackground = new SolidBrush(this.CheckedColor);
                         g.FillRectangle(fillBrushBackground, displayRect);
-                        Pen borderPenUnChecked = new Pen(SystemColors.ControlDarkDark);
-                        g.DrawRectangle(borderPenUnChecked, displayRect);
+                        Pen borderPenChecked = new Pen(SystemColors.ControlDarkDark);
+                        g.DrawRectangle(borderPenChecked, displayRect);
                         fillBrushBackground.Dispose();
-                        borderPenUnChecked.Dispose();
+                        borderPenChecked.Dispose();
                     }
                 }
                 else

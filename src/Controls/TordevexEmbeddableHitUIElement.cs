@@ -39,7 +39,7 @@ namespace RhythmRascal.Controls
             // Shades run from darker to lighter and back: PP is the lightest, F the darkest, and
             // NONE uses the workspace grey. Keys are boxed Accent values, so lookups must pass an
             // Accent rather than an int.
-            _colorsByAccent.Add((Accent)Accent.NONE, SystemColors.AppWorkspace);
+            _colorsByAccent.Add(Accent.NONE, SystemColors.AppWorkspace);
             _colorsByAccent.Add(Accent.PPP, SystemColors.ControlLight);
             _colorsByAccent.Add(Accent.PP, SystemColors.ControlLightLight);
             _colorsByAccent.Add(Accent.P, SystemColors.Control);
@@ -69,7 +69,7 @@ namespace RhythmRascal.Controls
             w = rectValue.Width;
             h = rectValue.Height;
 
-            // USE ACCENT
+            // The shade follows the accent level.
             Accent hitVal = GetAccentLevel();
             Color displayColor;
             if (_colorsByAccent.Contains(hitVal))
@@ -208,12 +208,12 @@ namespace RhythmRascal.Controls
                     int maxInt = 1000;
                     Accent cur = TordevexHitEditorOwner.AccentLevel;
                     // Sets the next accent and raises ValueChanged.
-                    TordevexHitEditorOwner.AccentLevel = (Accent)(cur + 1);
-                    int curInt = (int)cur + 1;
-                    int deltaInt = curInt % maxInt;
+                    TordevexHitEditorOwner.AccentLevel = cur + 1;
+                    int nextInt = (int)cur + 1;
+                    int wrappedInt = nextInt % maxInt;
                     // Reassigns the next value, wrapped at 1000; below 1000 it is the level just
                     // set, so no second ValueChanged is raised.
-                    TordevexHitEditorOwner.Value = (Accent)deltaInt;
+                    TordevexHitEditorOwner.Value = (Accent)wrappedInt;
                     result = true;
                 }
                 catch (Exception ex)

@@ -42,9 +42,7 @@ namespace RhythmRascal.Data
 
             byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xml);
             MemoryStream stream = new MemoryStream(byteArray);
-            object m = formatter.Deserialize(stream);
-
-            DataSet ds = m as DataSet;            
+            DataSet ds = formatter.Deserialize(stream) as DataSet;
 
             ProjectDataSet proj = ds as ProjectDataSet;
 
