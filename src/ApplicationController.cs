@@ -27,7 +27,7 @@ namespace RhythmRascal
         #endregion
 
         #region public properties
-        public DataController DataContollerObject { get { return _dataController; } }
+        public DataController DataControllerObject { get { return _dataController; } }
         
         public bool IsUnregisteredUser { get { return !(new UserRegistration().IsRegistered); } }
         #endregion

@@ -103,7 +103,7 @@ namespace RhythmRascal
                 if (padRow != null && _controller.ValidateSampleFile(padRow.Filename))
                 {
                     
-                    _controller.DataContollerObject.ImportPadFromExternalSongFile(padRow, _songFileName, selectedOption);
+                    _controller.DataControllerObject.ImportPadFromExternalSongFile(padRow, _songFileName, selectedOption);
                    
                 }
             }

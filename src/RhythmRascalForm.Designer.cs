@@ -27,7 +27,7 @@ namespace RhythmRascal
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            Infragistics.Win.Appearance Appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand UltraGridBand3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Pattern", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn UltraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID");
             Infragistics.Win.UltraWinGrid.UltraGridColumn UltraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Name");
@@ -176,7 +176,7 @@ namespace RhythmRascal
             this.lblBeatType = new Infragistics.Win.Misc.UltraLabel();
             this.ultraComboPatternBeatUnit = new RhythmRascal.Controls.InstantCombo();
             this.nudPatternDivisions = new RhythmRascal.Controls.InstantNumericUpDown();
-            this.lbllabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.lblPatternDivisions = new Infragistics.Win.Misc.UltraLabel();
             this.saveFileDialogExportProject = new System.Windows.Forms.SaveFileDialog();
             this.ofdLoadKitFromSong = new System.Windows.Forms.OpenFileDialog();
             this._ultraDockManager1 = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
@@ -184,7 +184,7 @@ namespace RhythmRascal
             this._RhythmRascalFormUnpinnedTabAreaRight = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
             this._RhythmRascalFormUnpinnedTabAreaTop = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
             this._RhythmRascalFormUnpinnedTabAreaBottom = new Infragistics.Win.UltraWinDock.UnpinnedTabArea();
-            this.aut_RhythmRascalFormAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
+            this._RhythmRascalFormAutoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
             this.dockableWindow3 = new Infragistics.Win.UltraWinDock.DockableWindow();
             this.Playback = new Infragistics.Win.UltraWinDock.DockableWindow();
             this.pnlTrack = new System.Windows.Forms.Panel();
@@ -257,10 +257,10 @@ namespace RhythmRascal
             this.ultraDropDownPattern.Cursor = System.Windows.Forms.Cursors.Default;
             this.ultraDropDownPattern.DataMember = "Pattern";
             this.ultraDropDownPattern.DataSource = this._dataViewManager;
-            Appearance1.BackColor = System.Drawing.SystemColors.AppWorkspace;
-            Appearance1.BackColor2 = System.Drawing.SystemColors.AppWorkspace;
-            Appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            this.ultraDropDownPattern.DisplayLayout.Appearance = Appearance1;
+            appearance1.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            appearance1.BackColor2 = System.Drawing.SystemColors.AppWorkspace;
+            appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.ultraDropDownPattern.DisplayLayout.Appearance = appearance1;
             this.ultraDropDownPattern.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
             UltraGridColumn9.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.None;
             UltraGridColumn9.Header.VisiblePosition = 0;

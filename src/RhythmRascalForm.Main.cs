@@ -33,8 +33,8 @@ namespace RhythmRascal
         private Infragistics.Win.Misc.UltraLabel lblPatternName;
         private Infragistics.Win.Misc.UltraLabel lblPatternTempo;
         private Infragistics.Win.Misc.UltraLabel lblSongDescription;
-        private Infragistics.Win.Misc.UltraLabel lbllabel1;
-        private Infragistics.Win.UltraWinDock.AutoHideControl aut_RhythmRascalFormAutoHideControl;
+        private Infragistics.Win.Misc.UltraLabel lblPatternDivisions;
+        private Infragistics.Win.UltraWinDock.AutoHideControl _RhythmRascalFormAutoHideControl;
         private Infragistics.Win.UltraWinDock.DockableWindow Playback;
         private Infragistics.Win.UltraWinDock.DockableWindow dockableWindow2;
         private Infragistics.Win.UltraWinDock.DockableWindow dockableWindow3;
@@ -119,7 +119,7 @@ namespace RhythmRascal
             _drummer = new Drummer(this);
             _drummer.DataSet = _ds;
             _appController = new ApplicationController(_ds, _drummer);
-            _dataController = _appController.DataContollerObject;
+            _dataController = _appController.DataControllerObject;
             _appController.SetMetronome(_drummer);
             _drummer.PositionChanged += drummer_PositionChanged;
             _drummer.PlaybackStopped += drummer_PlaybackStopped;

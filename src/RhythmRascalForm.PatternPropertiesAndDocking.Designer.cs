@@ -216,14 +216,14 @@ namespace RhythmRascal
 			this.nudPatternDivisions.BeforeDataBindingUpdate += new System.EventHandler(this.nudPatternDivisions_BeforeDataBindingUpdate);
 			this.nudPatternDivisions.ValueChanged += new System.EventHandler(this.nudPatternDivisions_ValueChanged);
 			// 
-			// lbllabel1
+			// lblPatternDivisions
 			// 
-			this.lbllabel1.Location = new System.Drawing.Point(152, 16);
-			this.lbllabel1.Name = "lbllabel1";
-			this.lbllabel1.Size = new System.Drawing.Size(80, 16);
-			this.lbllabel1.TabIndex = 8;
-			this.lbllabel1.Text = "Steps per beat";
-			this.toolTip1.SetToolTip(this.lbllabel1, "The number of divisions within each beat of this pattern.");
+			this.lblPatternDivisions.Location = new System.Drawing.Point(152, 16);
+			this.lblPatternDivisions.Name = "lblPatternDivisions";
+			this.lblPatternDivisions.Size = new System.Drawing.Size(80, 16);
+			this.lblPatternDivisions.TabIndex = 8;
+			this.lblPatternDivisions.Text = "Steps per beat";
+			this.toolTip1.SetToolTip(this.lblPatternDivisions, "The number of divisions within each beat of this pattern.");
 			// 
 			// saveFileDialogExportProject
 			// 
@@ -333,14 +333,14 @@ namespace RhythmRascal
 			this._RhythmRascalFormUnpinnedTabAreaBottom.Size = new System.Drawing.Size(792, 0);
 			this._RhythmRascalFormUnpinnedTabAreaBottom.TabIndex = 15;
 			// 
-			// aut_RhythmRascalFormAutoHideControl
+			// _RhythmRascalFormAutoHideControl
 			// 
-			this.aut_RhythmRascalFormAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.aut_RhythmRascalFormAutoHideControl.Location = new System.Drawing.Point(0, 329);
-			this.aut_RhythmRascalFormAutoHideControl.Name = "aut_RhythmRascalFormAutoHideControl";
-			this.aut_RhythmRascalFormAutoHideControl.Owner = this._ultraDockManager1;
-			this.aut_RhythmRascalFormAutoHideControl.Size = new System.Drawing.Size(872, 167);
-			this.aut_RhythmRascalFormAutoHideControl.TabIndex = 16;
+			this._RhythmRascalFormAutoHideControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this._RhythmRascalFormAutoHideControl.Location = new System.Drawing.Point(0, 329);
+			this._RhythmRascalFormAutoHideControl.Name = "_RhythmRascalFormAutoHideControl";
+			this._RhythmRascalFormAutoHideControl.Owner = this._ultraDockManager1;
+			this._RhythmRascalFormAutoHideControl.Size = new System.Drawing.Size(872, 167);
+			this._RhythmRascalFormAutoHideControl.TabIndex = 16;
 			// 
 			// dockableWindow3
 			// 
@@ -425,7 +425,7 @@ namespace RhythmRascal
 			this.grpMeter.Controls.Add(this.lblBeatType);
 			this.grpMeter.Controls.Add(this.ultraComboPatternBeatUnit);
 			this.grpMeter.Controls.Add(this.nudPatternDivisions);
-			this.grpMeter.Controls.Add(this.lbllabel1);
+			this.grpMeter.Controls.Add(this.lblPatternDivisions);
 			this.grpMeter.Location = new System.Drawing.Point(16, 64);
 			this.grpMeter.Name = "grpMeter";
 			this.grpMeter.Size = new System.Drawing.Size(240, 72);

@@ -869,7 +869,7 @@ namespace RhythmRascal
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(792, 566);
-            this.Controls.Add(this.aut_RhythmRascalFormAutoHideControl);
+            this.Controls.Add(this._RhythmRascalFormAutoHideControl);
             this.Controls.Add(this.txtPartPatternPlays);
             this.Controls.Add(this.txtPatternPlaying);
             this.Controls.Add(this.txtBeatPlaying);
