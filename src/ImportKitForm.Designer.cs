@@ -7,7 +7,7 @@ namespace RhythmRascal
         /// </summary>
         private System.ComponentModel.Container components = null;
 
-        private System.Windows.Forms.Panel pnlpanel1;
+        private System.Windows.Forms.Panel pnlImportKit;
         private RhythmRascal.Controls.TordevexGrid grdPad;
         private Infragistics.Win.Misc.UltraButton btnSelectAll;
         private Infragistics.Win.Misc.UltraButton btnOk;
@@ -112,7 +112,7 @@ namespace RhythmRascal
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             this._ds = new RhythmRascal.Data.ProjectDataSet();
-            this.pnlpanel1 = new System.Windows.Forms.Panel();
+            this.pnlImportKit = new System.Windows.Forms.Panel();
             this.importKitOptionsControl1 = new RhythmRascal.Controls.ImportKitOptionsControl();
             this.lblInstructions = new System.Windows.Forms.Label();
             this.btnCancel = new Infragistics.Win.Misc.UltraButton();
@@ -121,7 +121,7 @@ namespace RhythmRascal
             this.grdPad = new RhythmRascal.Controls.TordevexGrid();
             this.ofdLoadSongFile = new System.Windows.Forms.OpenFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this._ds)).BeginInit();
-            this.pnlpanel1.SuspendLayout();
+            this.pnlImportKit.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdPad)).BeginInit();
             this.SuspendLayout();
             // 
@@ -131,19 +131,19 @@ namespace RhythmRascal
             this._ds.Locale = new System.Globalization.CultureInfo("en-US");
             this._ds.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // pnlpanel1
+            // pnlImportKit
             // 
-            this.pnlpanel1.Controls.Add(this.importKitOptionsControl1);
-            this.pnlpanel1.Controls.Add(this.lblInstructions);
-            this.pnlpanel1.Controls.Add(this.btnCancel);
-            this.pnlpanel1.Controls.Add(this.btnOk);
-            this.pnlpanel1.Controls.Add(this.btnSelectAll);
-            this.pnlpanel1.Controls.Add(this.grdPad);
-            this.pnlpanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlpanel1.Location = new System.Drawing.Point(0, 0);
-            this.pnlpanel1.Name = "pnlpanel1";
-            this.pnlpanel1.Size = new System.Drawing.Size(632, 374);
-            this.pnlpanel1.TabIndex = 0;
+            this.pnlImportKit.Controls.Add(this.importKitOptionsControl1);
+            this.pnlImportKit.Controls.Add(this.lblInstructions);
+            this.pnlImportKit.Controls.Add(this.btnCancel);
+            this.pnlImportKit.Controls.Add(this.btnOk);
+            this.pnlImportKit.Controls.Add(this.btnSelectAll);
+            this.pnlImportKit.Controls.Add(this.grdPad);
+            this.pnlImportKit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlImportKit.Location = new System.Drawing.Point(0, 0);
+            this.pnlImportKit.Name = "pnlImportKit";
+            this.pnlImportKit.Size = new System.Drawing.Size(632, 374);
+            this.pnlImportKit.TabIndex = 0;
             // 
             // importKitOptionsControl1
             // 
@@ -505,12 +505,12 @@ namespace RhythmRascal
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(632, 374);
             this.ControlBox = false;
-            this.Controls.Add(this.pnlpanel1);
+            this.Controls.Add(this.pnlImportKit);
             this.Name = "ImportKitForm";
             this.ShowInTaskbar = false;
             this.Text = "Load Pads";
             ((System.ComponentModel.ISupportInitialize)(this._ds)).EndInit();
-            this.pnlpanel1.ResumeLayout(false);
+            this.pnlImportKit.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdPad)).EndInit();
             this.ResumeLayout(false);
 
